@@ -70,7 +70,7 @@ namespace torrelio
             Hashtable htuserData = new Hashtable();
             htuserData.Add("search_cd", hin_cd);
             f.initValues = htuserData;
-
+            f.ShowDialog();
         }
     }
 }

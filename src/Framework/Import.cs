@@ -1,0 +1,137 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace torrelio
+{
+    /// <summary>One CSV column of an import: its index, work-table field, type n(umber)/s(tring) and label.</summary>
+    public class ImportStdItem
+    {
+        public int index;
+        public string fieldId;
+        public string type;
+        public int size;
+        public string label;
+
+        public ImportStdItem(int index, string fieldId, string type, int size, string label)
+        {
+            this.index = index;
+            this.fieldId = fieldId;
+            this.type = type;
+            this.size = size;
+            this.label = label;
+        }
+    }
+
+    /// <summary>
+    /// Reads a file line by line in one transaction: doBegin, parseLineMain for each line, doEnd,
+    /// commit. A line that fails rolls the whole file back and is named in a message.
+    /// </summary>
+    public abstract class AbstractImport
+    {
+        protected BaseSimpleLogic logic;
+
+        /// <summary>1-based number of the line being parsed.</summary>
+        protected int procLineNo;
+
+        private ArrayList regFieldIds;
+
+        protected AbstractImport()
+        {
+        }
+
+        protected AbstractImport(BaseSimpleLogic logic)
+        {
+            this.logic = logic;
+        }
+
+        protected abstract string getPid();
+        protected abstract string getFileEncoding();
+        protected abstract void doBegin();
+        protected abstract void doEnd();
+        protected abstract bool parseLineMain(object objLine);
+
+        /// <summary>Imports one file; false when a line failed (nothing of it is kept).</summary>
+        public bool loadFile(string fileName)
+        {
+            string[] lines = File.ReadAllLines(fileName, Encoding.GetEncoding(getFileEncoding()));
+            logic.beginTran();
+            procLineNo = 0;
+            try
+            {
+                doBegin();
+                foreach (string line in lines)
+                {
+                    procLineNo++;
+                    if (!parseLineMain(line))
+                    {
+                        logic.rollbackTran();
+                        return false;
+                    }
+                }
+                doEnd();
+                logic.commitTran();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                logic.rollbackTran();
+                MessageUtil.showMessage("WAR_0003", new string[] { procLineNo.ToString(), ex.Message });
+                return false;
+            }
+        }
+
+        /// <summary>The fields that setInsertParams fills.</summary>
+        protected void setRegFieldIds(ArrayList fieldList)
+        {
+            regFieldIds = fieldList;
+        }
+
+        /// <summary>Puts each registered field's column of the line into the session; a bad number throws.</summary>
+        protected void setInsertParams(ArrayList fieldList, string[] lineItem)
+        {
+            decimal n;
+            foreach (ImportStdItem item in regFieldIds ?? fieldList)
+            {
+                string value = item.index < lineItem.Length ? lineItem[item.index].Trim() : "";
+                if ("n".Equals(item.type) && value.Length > 0 && !decimal.TryParse(value, out n))
+                {
+                    throw new FormatException(item.label + "「" + value + "」は数値ではありません。");
+                }
+                logic.setSessionLocalString(item.fieldId, value.Length == 0 && "n".Equals(item.type) ? null : value);
+            }
+        }
+    }
+
+    /// <summary>File dialogs of the importers and the standard importer.</summary>
+    public class ImportUtil
+    {
+        /// <summary>Asks for a CSV file to read; "" when cancelled.</summary>
+        public static string getOpenCsvFileDialog()
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "CSV(*.csv)|*.csv|すべてのファイル(*.*)|*.*";
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : "";
+            }
+        }
+
+        /// <summary>Asks for a folder; "" when cancelled.</summary>
+        public static string getOpenDirDialog(Form owner, string initDir)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                dialog.SelectedPath = initDir ?? "";
+                return dialog.ShowDialog(owner) == DialogResult.OK ? dialog.SelectedPath : "";
+            }
+        }
+
+        /// <summary>The standard importer (comes with the import issue).</summary>
+        public static bool importCsv(string kind, string sId, ArrayList files)
+        {
+            throw new NotSupportedException("standard import: " + kind);
+        }
+    }
+}

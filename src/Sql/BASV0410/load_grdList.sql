@@ -1,0 +1,57 @@
+-- 売上一覧: sales headers under the screen's conditions; total_* columns fill the totals.
+select
+  '0' as sel_flg,
+  uri.den_no, uri.jucyu_no, uri.jucyu_no as jucyu_no_view, uri.group_no,
+  to_char(to_date(uri.syori_ymd, 'YYYYMMDD'), 'YYYY/MM/DD') as syori_ymd,
+  to_char(to_date(uri.input_ymd, 'YYYYMMDD'), 'YYYY/MM/DD') as input_ymd,
+  uri.henpin_flg, uri.prc_sts, prc.name as prc_sts_nm,
+  uri.tori_kbn, uri.tok_cd, coalesce(uri.tok_nm, tok.tok_nm) as tok_nm, cat.name as cat_nm,
+  ttan.tan_nm as ttan, uri.nonyu_nm, uri.hacyu_no, uri.sir_nm, uri.hin_nm, uri.suryo,
+  uri.zeinuki_gaku, uri.zeikomi_gaku, uri.rebate_gaku1, uri.rebate_gaku2,
+  uri.gaika_nm, uri.gaika_gaku, uri.gaika_rate,
+  uri.syukka_flg, uri.seikyu_flg, uri.keshi_flg,
+  to_char(to_date(uri.seikyu_ymd, 'YYYYMMDD'), 'MM/DD') as seikyu_md,
+  (select to_char(to_date(max(n.nyukin_ymd), 'YYYYMMDD'), 'MM/DD') from t_nyukin n where n.uri_no = uri.den_no) as nyukin_md,
+  tok.payment_term, pay.name as pay_name, tok.furikikan_s, uri.kousu,
+  uri.biko1, uri.biko1 as biko1_ex, prc.name as jucyu_state, uri.biko2,
+  uri.kanri_no, kob.name as kobetsu_kbn_nm, uri.tok_hacyu_no, denk.name as den_kbn_nm,
+  uri.haiso_kanri_cd, uri.haiso_info1, uri.haiso_info2, uri.chimei1_nm, uri.chimei2_nm,
+  htan.tan_nm as haiso_tan,
+  sum(uri.zeikomi_gaku) over () as total_gaku_zk,
+  sum(uri.zeinuki_gaku) over () as total_gaku_zn
+from t_uriage uri
+  left join m_tokui tok on tok.tok_cd = uri.tok_cd
+  left join m_tanto ttan on ttan.tan_cd = tok.tok_tan_cd
+  left join m_tanto htan on htan.tan_cd = uri.haiso_tan_cd
+  left join m_code prc on prc.kbn = 'prc_sts' and prc.code = uri.prc_sts
+  left join m_code cat on cat.kbn = '35' and cat.code = tok.tok_cat_cd
+  left join m_code pay on pay.kbn = '76' and pay.code = uri.pay_kbn
+  left join m_code kob on kob.kbn = '0D' and kob.code = uri.kobetsu_kbn
+  left join m_code denk on denk.kbn = '54' and denk.code = uri.den_kbn
+where (:den_no = '' or uri.den_no::text = :den_no)
+  and (:tok_cd = '' or uri.tok_cd = :tok_cd)
+  and (:tok_nm = '' or coalesce(uri.tok_nm, tok.tok_nm) like '%' || :tok_nm || '%')
+  and (:prc_sts = '' or uri.prc_sts = :prc_sts)
+  and (:syori_ymd_fr = '' or uri.syori_ymd >= :syori_ymd_fr)
+  and (:syori_ymd_to = '' or uri.syori_ymd <= :syori_ymd_to)
+  and (:input_ymd_fr = '' or uri.input_ymd >= :input_ymd_fr)
+  and (:input_ymd_to = '' or uri.input_ymd <= :input_ymd_to)
+  and (:biko1 = '' or uri.biko1 like '%' || :biko1 || '%')
+  and (:tori_kbn = '' or uri.tori_kbn = :tori_kbn)
+  and (:nk_cond = '' or uri.keshi_flg = :nk_cond)
+  and (:tan_cd = '' or uri.tan_cd = :tan_cd)
+  and (:tok_tan = '' or tok.tok_tan_cd = :tok_tan)
+  and (:eigyou_tan_cd = '' or uri.eigyou_tan_cd = :eigyou_tan_cd)
+  and (:haiso_tan_cd = '' or uri.haiso_tan_cd = :haiso_tan_cd)
+  and (:eig_cd = '' or uri.eig_cd = :eig_cd)
+  and (:nonyu_no = '' or uri.nonyu_no = :nonyu_no)
+  and (:nonyu_nm = '' or uri.nonyu_nm like '%' || :nonyu_nm || '%')
+  and (:pay_kbn = '' or uri.pay_kbn = :pay_kbn)
+  and (:kanri_no = '' or uri.kanri_no = :kanri_no)
+  and (:tok_hacyu_no = '' or uri.tok_hacyu_no = :tok_hacyu_no)
+  and (:group_no = '' or uri.group_no::text = :group_no)
+  and (:tok_cat_cd = '' or tok.tok_cat_cd = :tok_cat_cd)
+  and (:den_kbn = '' or uri.den_kbn = :den_kbn)
+  and (:kobetsu_kbn = '' or uri.kobetsu_kbn = :kobetsu_kbn)
+  {where_kingaku}
+order by uri.syori_ymd desc, uri.den_no desc

@@ -1,0 +1,145 @@
+-- Database of the sales module: tables, functions, and the code, message and permission rows the
+-- screens read. Loaded once into an empty database by the start command and .ci/run.
+
+create sequence seq_s_id;
+
+-- Number in a text ('1,234' too); empty or no number gives null.
+create function fnc_to_number(v text) returns numeric language sql immutable as $$
+  select case when replace(coalesce(v, ''), ',', '') ~ '^\s*[-+]?[0-9]+(\.[0-9]+)?\s*$'
+              then replace(v, ',', '')::numeric end
+$$;
+
+-- Text folded for comparison: full-width letters and digits to half-width, then upper case.
+create function fnc_translate_case(v text) returns text language sql immutable as $$
+  select upper(translate(v,
+    'ａｂｃｄｅｆｇｈｉｊｋｌｍｎｏｐｑｒｓｔｕｖｗｘｙｚＡＢＣＤＥＦＧＨＩＪＫＬＭＮＯＰＱＲＳＴＵＶＷＸＹＺ０１２３４５６７８９　',
+    'abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789 '))
+$$;
+
+-- Code table: kbn 99 switches options of the screens (name '1' = on), 98 titles, 90 defaults.
+create table m_code (
+  kbn varchar(10) not null,
+  code varchar(20) not null,
+  name varchar(200) not null default '',
+  koumoku1 varchar(200), koumoku2 varchar(200), koumoku3 varchar(200), koumoku4 varchar(200),
+  koumoku5 varchar(200), koumoku6 varchar(200), koumoku7 varchar(200), koumoku8 varchar(200),
+  koumoku9 varchar(200), koumoku10 varchar(200),
+  primary key (kbn, code)
+);
+
+-- Messages: msg_kbn Q asks OK / Cancel, I informs, W warns, E is an error.
+create table m_message (
+  msg_id varchar(20) primary key,
+  msg_kbn char(1) not null,
+  msg_text varchar(400) not null
+);
+
+-- Permissions of a user.
+create table m_auth (
+  tan_cd varchar(10) not null,
+  auth_id varchar(20) not null,
+  primary key (tan_cd, auth_id)
+);
+
+create table m_tanto (
+  tan_cd varchar(10) primary key,
+  tan_nm varchar(60) not null,
+  eig_cd varchar(10)
+);
+
+create table m_tokui (
+  tok_cd varchar(10) primary key,
+  tok_nm varchar(100) not null,
+  tok_kana varchar(100),
+  tok_cat_cd varchar(10),
+  tok_tan_cd varchar(10),
+  tel_no varchar(20), zip_no varchar(10),
+  addr1 varchar(100), addr2 varchar(100), addr3 varchar(100),
+  payment_term varchar(100),
+  furikikan_s varchar(20)
+);
+
+-- Sales headers (one row a 伝票 den_no). Dates are yyyyMMdd.
+create table t_uriage (
+  den_no bigint primary key,
+  syori_ymd varchar(8) not null,
+  input_ymd varchar(8),
+  tok_cd varchar(10),
+  tok_nm varchar(100),
+  tori_kbn varchar(10),
+  prc_sts varchar(10),
+  den_kbn varchar(10),
+  kobetsu_kbn varchar(10),
+  pay_kbn varchar(10),
+  tan_cd varchar(10),
+  eig_cd varchar(10),
+  eigyou_tan_cd varchar(10),
+  haiso_tan_cd varchar(10),
+  nonyu_no varchar(20), nonyu_nm varchar(100),
+  jucyu_no bigint, group_no bigint, hacyu_no bigint, sir_nm varchar(100),
+  kanri_no varchar(30), tok_hacyu_no varchar(30),
+  henpin_flg varchar(1) not null default '0',
+  syukka_flg varchar(1) not null default '0',
+  seikyu_flg varchar(1) not null default '0',
+  seikyu_ymd varchar(8),
+  keshi_flg varchar(1) not null default '0',
+  zeinuki_gaku numeric(14) not null default 0,
+  zeikomi_gaku numeric(14) not null default 0,
+  rebate_gaku1 numeric(14), rebate_gaku2 numeric(14),
+  gaika_nm varchar(10), gaika_gaku numeric(14, 2), gaika_rate numeric(10, 4),
+  kousu numeric(8, 2), suryo numeric(12, 2), hin_nm varchar(100),
+  haiso_kanri_cd varchar(20), haiso_info1 varchar(100), haiso_info2 varchar(100),
+  chimei1_nm varchar(60), chimei2_nm varchar(60),
+  biko1 varchar(200), biko2 varchar(200)
+);
+
+-- Payments against sales (uri_no = den_no).
+create table t_nyukin (
+  nyukin_no bigserial primary key,
+  uri_no bigint,
+  nyukin_ymd varchar(8) not null,
+  nyukin_kbn varchar(10),
+  kingaku numeric(14) not null default 0,
+  tesuryo numeric(14), cyosei_gaku numeric(14),
+  biko varchar(200)
+);
+
+insert into m_code (kbn, code, name) values
+  ('08', '0', '掛売'), ('08', '1', '現金'),
+  ('prc_sts', '1', '受付'), ('prc_sts', '2', '出荷済'), ('prc_sts', '9', '完了'),
+  ('40', '1', 'ネットＨＭ'), ('40', '2', 'らくらく'), ('40', '3', 'ネットＨＭ（依頼主）'),
+  ('76', '1', '振込'), ('76', '2', '手形'),
+  ('13', '1', '現金'), ('13', '2', '振込'), ('13', '3', '相殺'),
+  ('79', '01', '本社'), ('79', '02', '大阪営業所'),
+  ('35', '1', '一般'), ('35', '2', '代理店'),
+  ('54', '1', '通常'), ('54', '2', '返品'),
+  ('0D', '1', '個別'), ('0D', '2', '合算');
+
+insert into m_message (msg_id, msg_kbn, msg_text) values
+  ('HMSVCOMN_01', 'I', '処理が完了しました。'),
+  ('HMSVCOMN_02', 'W', '日付を入力してください。'),
+  ('HMSVCOMN_05', 'W', '出力するデータがありません。'),
+  ('HMSVCOMN_06', 'W', '{0}を選択してください。'),
+  ('HMSVCOMN_09', 'I', 'ファイルを出力しました。'),
+  ('HMSVCOMN_11', 'Q', '印刷します。よろしいですか？'),
+  ('HMSVCOMN_12', 'I', '処理が終了しました。'),
+  ('HMSVCOMN_16', 'Q', '選択したデータを削除します。よろしいですか？'),
+  ('HMSVCOMN_17', 'W', '対象が選択されていません。'),
+  ('INF_0007', 'I', '{0}件更新しました。'),
+  ('QUE_0011', 'Q', '確認してください。{0}'),
+  ('WAR_0001', 'W', '{0}を入力してください。'),
+  ('WAR_0002', 'W', '「{0}」は正しい形式ではありません。'),
+  ('WAR_0003', 'W', '{0}行目を取り込めません。{1}'),
+  ('BASV0410_01', 'Q', '表示中の売上の入金を一括登録します。よろしいですか？'),
+  ('BASV0410_02', 'Q', '入金合計が売上合計と一致しません。一括登録しますか？'),
+  ('BASV0410_03', 'Q', '現金取引の売上です。入金登録しますか？'),
+  ('BASV0410_04', 'W', '取引区分が掛売の時だけ一括入金できます。'),
+  ('BASV0411_01', 'Q', '選択した売上の売上日を更新します。よろしいですか？'),
+  ('BASV0411_03', 'Q', '表示中の明細の単価を取り直します。よろしいですか？'),
+  ('BASV0413_01', 'Q', '選択した出荷依頼の印刷状態をクリアします。よろしいですか？'),
+  ('BASV0413_02', 'Q', '在庫が不足している依頼があります。印刷しますか？'),
+  ('BASV0413_03', 'W', '請求済みの売上のため変更できません。'),
+  ('BASV0413_04', 'W', '売上日が過ぎているため変更できません。'),
+  ('BASV0413_05', 'Q', '売上をキャンセルします。よろしいですか？'),
+  ('BASV0413_06', 'W', '印刷済みのためキャンセルできません。'),
+  ('BASV0413_07', 'W', '出庫済みのためキャンセルできません。');
