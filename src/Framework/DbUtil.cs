@@ -119,6 +119,24 @@ namespace torrelio
             return query(null, sql, values);
         }
 
+        /// <summary>The first two columns of each row of a fixed statement, as text.</summary>
+        internal static ArrayList queryPairs(string sql, params string[] nameValues)
+        {
+            Hashtable values = new Hashtable();
+            for (int i = 0; i + 1 < nameValues.Length; i += 2) values[nameValues[i]] = nameValues[i + 1];
+            ArrayList pairs = new ArrayList();
+            using (NpgsqlConnection conn = open())
+            using (NpgsqlCommand cmd = command(conn, sql, values))
+            using (NpgsqlDataReader reader = cmd.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    pairs.Add(new string[] { getDbString(reader.GetValue(0)), getDbString(reader.GetValue(1)) });
+                }
+            }
+            return pairs;
+        }
+
         internal static object scalar(string sql)
         {
             foreach (Hashtable row in query(sql))

@@ -70,31 +70,11 @@ namespace torrelio
         /// <summary>Codes and names of a kbn (or of a master table m_xxx), in code order.</summary>
         internal static ArrayList getCodeList(string kbn)
         {
-            ArrayList list = new ArrayList();
-            ArrayList rows;
             if (Regex.IsMatch(kbn ?? "", "^m_[a-z0-9_]+$"))
             {
-                rows = DbUtil.query("select * from " + kbn + " order by 1");
+                return DbUtil.queryPairs("select * from " + kbn + " order by 1");
             }
-            else
-            {
-                rows = DbUtil.query("select code, name from m_code where kbn = :kbn order by code", "kbn", kbn);
-            }
-            foreach (Hashtable row in rows)
-            {
-                list.Add(new string[] { DbUtil.getDbString(row[firstColumns(row)[0]]), DbUtil.getDbString(row[firstColumns(row)[1]]) });
-            }
-            return list;
-        }
-
-        private static string[] firstColumns(Hashtable row)
-        {
-            if (row.ContainsKey("code")) return new string[] { "code", "name" };
-            foreach (string key in row.Keys)
-            {
-                if (key.EndsWith("_cd")) return new string[] { key, key.Substring(0, key.Length - 3) + "_nm" };
-            }
-            return new string[] { "code", "name" };
+            return DbUtil.queryPairs("select code, name from m_code where kbn = :kbn order by code", "kbn", kbn);
         }
 
         /// <summary>The name of a code of a kbn or master table, "" when unknown.</summary>

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
+using System.Windows.Forms;
+using Npgsql;
+using torrelio;
+
+namespace tests
+{
+    /// <summary>The tests' own database (torrelio_test, see torrelio.exe.config): reset and rows.</summary>
+    static class Db
+    {
+        static string connectionString()
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(BaseForm).Assembly.Location);
+            return config.ConnectionStrings.ConnectionStrings["torrelio"].ConnectionString;
+        }
+
+        /// <summary>Runs a statement with values bound to :p0, :p1, ...</summary>
+        public static object Exec(string sql, params object[] values)
+        {
+            using (var conn = new NpgsqlConnection(connectionString()))
+            {
+                conn.Open();
+                using (var cmd = new NpgsqlCommand(sql, conn))
+                {
+                    for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);
+                    return cmd.ExecuteScalar();
+                }
+            }
+        }
+
+        /// <summary>Empties the data tables and the option, title and default code rows.</summary>
+        public static void Reset()
+        {
+            Exec("truncate t_uriage, t_nyukin, m_tokui, m_tanto, m_auth");
+            Exec("delete from m_code where kbn in ('90', '98', '99')");
+            Exec("insert into m_tokui (tok_cd, tok_nm, tok_cat_cd) values ('T001', '東京商事', '1'), ('T002', '大阪工業', '2')");
+        }
+
+        public static void Option(string code, string name)
+        {
+            Exec("insert into m_code (kbn, code, name) values ('99', :p0, :p1)", code, name);
+        }
+
+        public static void Sale(long denNo, string ymd, string tokCd, decimal zeinuki, decimal zeikomi,
+                                string keshi = "0", string seikyu = "0", string biko1 = null)
+        {
+            Exec("insert into t_uriage (den_no, syori_ymd, tok_cd, tok_nm, zeinuki_gaku, zeikomi_gaku, keshi_flg, seikyu_flg, biko1)"
+                 + " values (:p0, :p1, :p2, (select tok_nm from m_tokui where tok_cd = :p2), :p3, :p4, :p5, :p6, :p7)",
+                 denNo, ymd, tokCd, zeinuki, zeikomi, keshi, seikyu, biko1);
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal forms that the code under test opens (message boxes, popups, lookups):
+    /// a WinForms timer ticks inside their modal loop and hands each new open form to the handler
+    /// once. Message boxes are recorded by caption (the message id).
+    /// </summary>
+    sealed class Modal : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 50 };
+        readonly HashSet<Form> seen = new HashSet<Form>();
+        public readonly List<string> Messages = new List<string>();
+
+        public Modal(Func<Form, bool> handler)
+        {
+            foreach (Form f in Application.OpenForms) seen.Add(f);
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (seen.Contains(f) || !f.Visible) continue;
+                    if (f.GetType().Name == "MessageBoxForm") Messages.Add(f.Text);
+                    if (handler(f)) seen.Add(f);
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Presses OK (or the given answer) on every message box.</summary>
+        public static Modal Answer(DialogResult answer = DialogResult.OK)
+        {
+            return new Modal(f =>
+            {
+                if (f.GetType().Name != "MessageBoxForm") return false;
+                f.DialogResult = answer;
+                return true;
+            });
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+
+    static class Ui
+    {
+        /// <summary>Shows a screen as the start does and lets it run its start (initCustom, first search).</summary>
+        public static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static Control Field(this BaseForm form, string name)
+        {
+            return form.getControl(name);
+        }
+
+        public static void Press(this BaseForm form, string button)
+        {
+            ((Button)form.getControl(button)).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static BaseGrid Grid(this BaseForm form)
+        {
+            return (BaseGrid)form.getControl("grdList");
+        }
+
+        public static List<string> Column(this BaseGrid grid, string col)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => grid.getCellString(r.Cells[col].Value)).ToList();
+        }
+    }
+}
