@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Npgsql;
 using torrelio;
@@ -63,6 +64,7 @@ namespace tests
         readonly Timer timer = new Timer { Interval = 50 };
         readonly HashSet<Form> seen = new HashSet<Form>();
         public readonly List<string> Messages = new List<string>();
+        public readonly List<string> Texts = new List<string>();
 
         public Modal(Func<Form, bool> handler)
         {
@@ -72,7 +74,11 @@ namespace tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (seen.Contains(f) || !f.Visible) continue;
-                    if (f.GetType().Name == "MessageBoxForm") Messages.Add(f.Text);
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add(f.Text);
+                        Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    }
                     if (handler(f)) seen.Add(f);
                 }
             };

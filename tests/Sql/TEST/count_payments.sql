@@ -1,0 +1,1 @@
+select count(*) as cnt, count(tesuryo) as with_fee from t_nyukin
