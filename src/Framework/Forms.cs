@@ -111,7 +111,6 @@ namespace torrelio
         public ViewListForm()
         {
             SuspendLayout();
-            Font = new Font("ＭＳ ゴシック", 9F);
             ClientSize = new Size(1184, 662);
             StartPosition = FormStartPosition.CenterScreen;
             KeyPreview = true;
