@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Npgsql;
 using torrelio;
+using Xunit;
 
 namespace tests
 {
@@ -35,6 +36,7 @@ namespace tests
         /// <summary>Empties the data tables and the option, title and default code rows.</summary>
         public static void Reset()
         {
+            Assert.Contains("Database=torrelio_test;", connectionString());
             Exec("truncate t_uriage, t_nyukin, m_tokui, m_tanto, m_auth");
             Exec("delete from m_code where kbn in ('90', '98', '99')");
             Exec("insert into m_tokui (tok_cd, tok_nm, tok_cat_cd) values ('T001', '東京商事', '1'), ('T002', '大阪工業', '2')");
