@@ -355,9 +355,9 @@ namespace torrelio {
                 setListColVisible("grdList", new string[] { "sel_flg", "jucyu_no", "group_no", "suryo" }, true, false, false);
                 setListColVisible("grdList", new string[] { "den_no" }, false, false);
                 grd.Columns["tok_nm"].Width -= 170;
-                // den_no stays the key field for every action, so it is kept in the grid at zero
-                // width instead of being removed.
-                grd.Columns["den_no"].Width= 0;
+                // den_no stays the key field for every action, so it is kept in the grid at the
+                // narrowest width a column allows instead of being removed.
+                grd.Columns["den_no"].Width= grd.Columns["den_no"].MinimumWidth;
                 grd.CheckboxId= "sel_flg";
                 grd.ReadOnly = false;
             }

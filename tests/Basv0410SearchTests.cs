@@ -71,11 +71,7 @@ namespace tests
         {
             BASV0410 f = Open();
             f.Field("syori_ymd_to").Text = "2026/13/45";
-            using (Modal m = Modal.Answer())
-            {
-                f.Press("btnF05");
-                Assert.Equal(new[] { "WAR_0002" }, m.Messages);
-            }
+            Assert.Equal(new[] { "WAR_0002" }, f.PressAnswering("btnF05"));
             Assert.Equal(0, f.Grid().RowCount);
             f.Close();
         }

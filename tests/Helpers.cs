@@ -37,7 +37,7 @@ namespace tests
         public static void Reset()
         {
             Assert.Contains("Database=torrelio_test;", connectionString());
-            Exec("truncate t_uriage, t_nyukin, m_tokui, m_tanto, m_auth");
+            Exec("truncate t_uriage, t_uriage_mei, t_nyukin, w_uri_import, w_import_err, w_0110, m_tokui, m_tanto, m_auth");
             Exec("delete from m_code where kbn in ('90', '98', '99')");
             Exec("insert into m_tokui (tok_cd, tok_nm, tok_cat_cd) values ('T001', '東京商事', '1'), ('T002', '大阪工業', '2')");
         }
@@ -98,6 +98,38 @@ namespace tests
             });
         }
 
+        /// <summary>
+        /// Answers a file dialog with a path (Save / Open), a folder dialog (path null) with the
+        /// folder it shows, and every message box with OK.
+        /// </summary>
+        public static Modal File(string path)
+        {
+            return new Modal(f =>
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    f.DialogResult = DialogResult.OK;
+                    return true;
+                }
+                List<ComboBox> combos = All(f).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ToList();
+                Button ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open"
+                                                                     || (b.Text == "OK" && f.Text == "Browse For Folder"));
+                if (ok == null) return false;
+                if (path != null) (combos.FirstOrDefault(c => c.Text == "") ?? combos.Last()).Text = path;
+                ok.PerformClick();
+                return true;
+            });
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control k in All(c)) yield return k;
+            }
+        }
+
         public void Dispose()
         {
             timer.Stop();
@@ -126,9 +158,35 @@ namespace tests
             Application.DoEvents();
         }
 
+        /// <summary>Presses a button, answers each message box with OK; the message ids shown.</summary>
+        public static string[] PressAnswering(this BaseForm form, string button)
+        {
+            using (Modal m = Modal.Answer())
+            {
+                form.Press(button);
+                return m.Messages.ToArray();
+            }
+        }
+
         public static BaseGrid Grid(this BaseForm form)
         {
             return (BaseGrid)form.getControl("grdList");
+        }
+
+        /// <summary>Makes the row whose column col holds value the current row.</summary>
+        public static DataGridViewRow Select(this BaseGrid grid, string col, string value)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => grid.getCellString(r.Cells[col].Value) == value);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            return row;
+        }
+
+        /// <summary>Clicks a button as the user would, also one that the screen keeps hidden.</summary>
+        public static void ClickHidden(this BaseForm form, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form.getControl(button), new object[] { EventArgs.Empty });
+            Application.DoEvents();
         }
 
         public static List<string> Column(this BaseGrid grid, string col)

@@ -15,6 +15,6 @@ dotnet build -nologo -v q "$here/tests/tests.csproj"
 cd "$here/tests/bin/Debug/net48"
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 status=0
-MONO_IOMAP=all mono "$runner" tests.dll | tee /tmp/torrelio-tests.log || status=$?
+MONO_IOMAP=all timeout 1200 mono "$runner" tests.dll | tee /tmp/torrelio-tests.log || status=$?
 awk -F'[:,]' '/Total:/ { printf "tests: %d passed, %d failed\n", $2 - $4 - $6 - $8, $4 + $6 }' /tmp/torrelio-tests.log
 exit $status

@@ -11,7 +11,8 @@ namespace torrelio
     /// <summary>
     /// PostgreSQL access. Scripts are files Sql/SCREEN/ID.sql beside the program; every :name (and
     /// ':name') in them binds the session value of that name as a parameter, and {name} inserts the
-    /// session value as SQL text (where_kingaku, multi_cond_hin_nm), whose markers are bound in turn.
+    /// session value as SQL text (where_kingaku, multi_cond_hin_nm), whose markers are bound in turn;
+    /// {@name} takes in the script name (a shared condition or step).
     /// </summary>
     public class DbUtil
     {
@@ -37,9 +38,16 @@ namespace torrelio
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sql", screenId);
         }
 
+        /// <summary>
+        /// The text of a script; {@name} takes in the script name of the same screen, {@DIR/name}
+        /// the script name of Sql/DIR.
+        /// </summary>
         internal static string readScript(string screenId, string scriptId)
         {
-            return File.ReadAllText(Path.Combine(getScriptDir(screenId), scriptId + ".sql"), Encoding.UTF8);
+            string[] path = scriptId.Split('/');
+            if (path.Length == 2) return readScript(path[0], path[1]);
+            string sql = File.ReadAllText(Path.Combine(getScriptDir(screenId), scriptId + ".sql"), Encoding.UTF8);
+            return Regex.Replace(sql, @"\{@([A-Za-z_][A-Za-z0-9_/]*)\}", m => readScript(screenId, m.Groups[1].Value));
         }
 
         internal static NpgsqlConnection open()

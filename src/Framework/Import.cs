@@ -128,10 +128,47 @@ namespace torrelio
             }
         }
 
-        /// <summary>The standard importer (comes with the import issue).</summary>
+        /// <summary>
+        /// The standard importer: the CSV files (Shift_JIS, a header line) of one kind go line by
+        /// line, columns bound as c0, c1, ..., through the scripts Sql/IMPORT/KIND_begin, KIND_line
+        /// (in one transaction) and KIND_commit. A line that fails rolls all back, is written to
+        /// w_import_err for the session and makes the import return false.
+        /// </summary>
         public static bool importCsv(string kind, string sId, ArrayList files)
         {
-            throw new NotSupportedException("standard import: " + kind);
+            Hashtable session = new Hashtable();
+            session["s_id"] = sId;
+            DbUtil.execute(null, DbUtil.readScript("IMPORT", kind + "_begin"), session);
+            using (Npgsql.NpgsqlConnection conn = DbUtil.open())
+            using (Npgsql.NpgsqlTransaction tran = conn.BeginTransaction())
+            {
+                string lineScript = DbUtil.readScript("IMPORT", kind + "_line");
+                foreach (string file in files)
+                {
+                    string[] lines = File.ReadAllLines(file, Encoding.GetEncoding("shift_jis"));
+                    for (int i = 1; i < lines.Length; i++)
+                    {
+                        string[] items = lines[i].Split(',');
+                        for (int c = 0; c < 64; c++) session["c" + c] = c < items.Length ? items[c].Trim() : "";
+                        try
+                        {
+                            DbUtil.execute(tran, lineScript, session);
+                        }
+                        catch (Npgsql.PostgresException ex)
+                        {
+                            tran.Rollback();
+                            DbUtil.execute(null, "insert into w_import_err (s_id, file_name, line_no, message)"
+                                + " values ((:s_id)::bigint, :file_name, (:line_no)::integer, :message)",
+                                new Hashtable { { "s_id", sId }, { "file_name", Path.GetFileName(file) },
+                                                { "line_no", (i + 1).ToString() }, { "message", ex.MessageText } });
+                            return false;
+                        }
+                    }
+                }
+                DbUtil.execute(tran, DbUtil.readScript("IMPORT", kind + "_commit"), session);
+                tran.Commit();
+            }
+            return true;
         }
     }
 }

@@ -16,7 +16,8 @@ create function fnc_translate_case(v text) returns text language sql immutable a
     'abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789 '))
 $$;
 
--- Code table: kbn 99 switches options of the screens (name '1' = on), 98 titles, 90 defaults.
+-- Code table: kbn 99 switches options of the screens (name '1' = on), 98 titles, 90 defaults,
+-- 91 tax rates.
 create table m_code (
   kbn varchar(10) not null,
   code varchar(20) not null,
@@ -104,16 +105,63 @@ create table t_nyukin (
   biko varchar(200)
 );
 
+-- Sales lines of a 伝票 (den_no, row_no).
+create table t_uriage_mei (
+  den_no bigint not null,
+  row_no integer not null,
+  hin_cd varchar(20),
+  hin_nm varchar(100),
+  suryo numeric(12, 2),
+  tani varchar(10),
+  tanka numeric(14, 2),
+  kingaku numeric(14),
+  primary key (den_no, row_no)
+);
+
+-- Import work rows of a session (BASV0410 取込), turned into sales by commitImport.
+create table w_uri_import (
+  s_id bigint not null,
+  uri_no bigint, uri_row_no integer, syori_ymd varchar(10), jucyu_no bigint,
+  tok_cd varchar(10), tok_nm varchar(100), tan_cd varchar(10), tok_hacyu_no varchar(30),
+  hin_cd varchar(20), hin_nm varchar(100), suryo numeric(12, 2), tani varchar(10),
+  tanka numeric(14, 2), kingaku numeric(14)
+);
+
+-- Lines the standard importer could not take, per session (listed by BASV9950).
+create table w_import_err (
+  s_id bigint not null,
+  file_name varchar(400),
+  line_no integer,
+  message varchar(400)
+);
+
+-- Work rows of the stock detail report BASR0110, per session.
+create table w_0110 (
+  s_id bigint not null,
+  den_no bigint,
+  syori_ymd varchar(8),
+  tok_nm varchar(100),
+  hin_cd varchar(20),
+  hin_nm varchar(100),
+  suryo numeric(12, 2)
+);
+
 insert into m_code (kbn, code, name) values
   ('08', '0', '掛売'), ('08', '1', '現金'),
   ('prc_sts', '1', '受付'), ('prc_sts', '2', '出荷済'), ('prc_sts', '9', '完了'),
   ('40', '1', 'ネットＨＭ'), ('40', '2', 'らくらく'), ('40', '3', 'ネットＨＭ（依頼主）'),
   ('76', '1', '振込'), ('76', '2', '手形'),
   ('13', '1', '現金'), ('13', '2', '振込'), ('13', '3', '相殺'),
-  ('79', '01', '本社'), ('79', '02', '大阪営業所'),
+  ('91', '1', '10%'), ('91', '2', '8%'),
   ('35', '1', '一般'), ('35', '2', '代理店'),
   ('54', '1', '通常'), ('54', '2', '返品'),
   ('0D', '1', '個別'), ('0D', '2', '合算');
+
+-- Offices (kbn 79): koumoku1 telephone, koumoku2 postcode, koumoku3 address, the sender of
+-- delivery slips.
+insert into m_code (kbn, code, name, koumoku1, koumoku2, koumoku3) values
+  ('79', '01', '本社', '03-1234-5678', '100-0001', '東京都千代田区千代田1-1'),
+  ('79', '02', '大阪営業所', '06-1234-5678', '530-0001', '大阪府大阪市北区梅田1-1');
 
 insert into m_message (msg_id, msg_kbn, msg_text) values
   ('HMSVCOMN_01', 'I', '処理が完了しました。'),

@@ -28,30 +28,5 @@ from t_uriage uri
   left join m_code pay on pay.kbn = '76' and pay.code = uri.pay_kbn
   left join m_code kob on kob.kbn = '0D' and kob.code = uri.kobetsu_kbn
   left join m_code denk on denk.kbn = '54' and denk.code = uri.den_kbn
-where (:den_no = '' or uri.den_no::text = :den_no)
-  and (:tok_cd = '' or uri.tok_cd = :tok_cd)
-  and (:tok_nm = '' or coalesce(uri.tok_nm, tok.tok_nm) like '%' || :tok_nm || '%')
-  and (:prc_sts = '' or uri.prc_sts = :prc_sts)
-  and (:syori_ymd_fr = '' or uri.syori_ymd >= :syori_ymd_fr)
-  and (:syori_ymd_to = '' or uri.syori_ymd <= :syori_ymd_to)
-  and (:input_ymd_fr = '' or uri.input_ymd >= :input_ymd_fr)
-  and (:input_ymd_to = '' or uri.input_ymd <= :input_ymd_to)
-  and (:biko1 = '' or uri.biko1 like '%' || :biko1 || '%')
-  and (:tori_kbn = '' or uri.tori_kbn = :tori_kbn)
-  and (:nk_cond = '' or uri.keshi_flg = :nk_cond)
-  and (:tan_cd = '' or uri.tan_cd = :tan_cd)
-  and (:tok_tan = '' or tok.tok_tan_cd = :tok_tan)
-  and (:eigyou_tan_cd = '' or uri.eigyou_tan_cd = :eigyou_tan_cd)
-  and (:haiso_tan_cd = '' or uri.haiso_tan_cd = :haiso_tan_cd)
-  and (:eig_cd = '' or uri.eig_cd = :eig_cd)
-  and (:nonyu_no = '' or uri.nonyu_no = :nonyu_no)
-  and (:nonyu_nm = '' or uri.nonyu_nm like '%' || :nonyu_nm || '%')
-  and (:pay_kbn = '' or uri.pay_kbn = :pay_kbn)
-  and (:kanri_no = '' or uri.kanri_no = :kanri_no)
-  and (:tok_hacyu_no = '' or uri.tok_hacyu_no = :tok_hacyu_no)
-  and (:group_no = '' or uri.group_no::text = :group_no)
-  and (:tok_cat_cd = '' or tok.tok_cat_cd = :tok_cat_cd)
-  and (:den_kbn = '' or uri.den_kbn = :den_kbn)
-  and (:kobetsu_kbn = '' or uri.kobetsu_kbn = :kobetsu_kbn)
-  {where_kingaku}
+{@list_where}
 order by uri.syori_ymd desc, uri.den_no desc
