@@ -99,8 +99,9 @@ namespace torrelio
             BaseGrid grid = (BaseGrid)base.thisForm.getControl("grdList");
             // The tok_nm column is narrowed here and again by 90 in doSearch whenever the
             // order-unit radio is checked, and widened by 90 otherwise; settingList also narrows
-            // it by 50 when not in credit-only mode. These adjustments are cumulative, so each
-            // repeated call shifts the width further rather than setting it to a fixed value.
+            // it by 50 when not in credit-only mode, down to the narrowest width a column allows.
+            // These adjustments are cumulative, so each repeated call shifts the width further
+            // rather than setting it to a fixed value.
             grid.Columns["tok_nm"].Width -= 90;
 
         }
@@ -298,7 +299,7 @@ namespace torrelio
             if (!kakeOnly)
             {
                 BaseGrid grid = (BaseGrid)base.thisForm.getControl("grdList");
-                grid.Columns["tok_nm"].Width -= 50;
+                grid.Columns["tok_nm"].Width = Math.Max(grid.Columns["tok_nm"].MinimumWidth, grid.Columns["tok_nm"].Width - 50);
 
             }
             else

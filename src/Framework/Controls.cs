@@ -173,7 +173,10 @@ namespace torrelio
         public bool NoCheckFlg { get; set; }
     }
 
-    /// <summary>Opens the screen's lookup for its linked field (by the field's SearchId).</summary>
+    /// <summary>
+    /// Raises the screen's Dispatch {button, "search_" + the linked field's SearchId without _cd};
+    /// when the screen's dispatch opens no lookup itself, opens the screen's lookup for that SearchId.
+    /// </summary>
     public class SearchButton : Button
     {
         public string GroupId { get; set; }
@@ -186,7 +189,10 @@ namespace torrelio
             if (form == null || LinkObject == null) return;
             try
             {
-                form.logic.searchCode(LinkObject);
+                string id = LinkObject.SearchId ?? "";
+                int lookups = form.logic.lookupCount;
+                form.raiseDispatch(new string[] { Name, "search_" + (id.EndsWith("_cd") ? id.Substring(0, id.Length - 3) : id) });
+                if (form.logic.lookupCount == lookups) form.logic.searchCode(LinkObject);
             }
             catch (Exception ex)
             {

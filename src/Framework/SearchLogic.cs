@@ -126,10 +126,14 @@ namespace torrelio
             if (box != null && !string.IsNullOrEmpty(box.CodeKbn)) box.showCodeName();
         }
 
+        /// <summary>How many lookups this screen has opened.</summary>
+        internal int lookupCount;
+
         /// <summary>Shows a lookup in select mode; the row it hands back, or null.</summary>
         internal Hashtable openLookup(BaseSearchForm searchForm, Hashtable init)
         {
             if (searchForm == null) return null;
+            lookupCount++;
             searchForm.SelectMode = true;
             searchForm.initValues = init;
             showModal(searchForm);

@@ -17,7 +17,7 @@ create function fnc_translate_case(v text) returns text language sql immutable a
 $$;
 
 -- Code table: kbn 99 switches options of the screens (name '1' = on), 98 titles, 90 defaults,
--- 91 tax rates.
+-- 91 tax rates, 03 reports (koumoku1..4 report ids), 92 report files (han_name).
 create table m_code (
   kbn varchar(10) not null,
   code varchar(20) not null,
@@ -25,6 +25,7 @@ create table m_code (
   koumoku1 varchar(200), koumoku2 varchar(200), koumoku3 varchar(200), koumoku4 varchar(200),
   koumoku5 varchar(200), koumoku6 varchar(200), koumoku7 varchar(200), koumoku8 varchar(200),
   koumoku9 varchar(200), koumoku10 varchar(200),
+  han_name varchar(60),
   primary key (kbn, code)
 );
 
@@ -105,16 +106,30 @@ create table t_nyukin (
   biko varchar(200)
 );
 
--- Sales lines of a 伝票 (den_no, row_no).
+-- Products: tanka is the current selling price.
+create table m_hin (
+  hin_cd varchar(20) primary key,
+  hin_nm varchar(100) not null,
+  tanka numeric(14, 2),
+  genka numeric(14, 2)
+);
+
+-- Sales lines of a 伝票 (den_no, row_no); keshi_flg 1 marks a 訂正 (corrected) line.
 create table t_uriage_mei (
   den_no bigint not null,
   row_no integer not null,
+  jucyu_no bigint,
+  shiji_no bigint,
   hin_cd varchar(20),
   hin_nm varchar(100),
   suryo numeric(12, 2),
   tani varchar(10),
   tanka numeric(14, 2),
   kingaku numeric(14),
+  genka_gaku numeric(14),
+  nonyu_ymd varchar(8),
+  meisai_biko varchar(200),
+  keshi_flg varchar(1) not null default '0',
   primary key (den_no, row_no)
 );
 
@@ -162,6 +177,14 @@ insert into m_code (kbn, code, name) values
 insert into m_code (kbn, code, name, koumoku1, koumoku2, koumoku3) values
   ('79', '01', '本社', '03-1234-5678', '100-0001', '東京都千代田区千代田1-1'),
   ('79', '02', '大阪営業所', '06-1234-5678', '530-0001', '大阪府大阪市北区梅田1-1');
+
+-- Reports (kbn 03): koumoku1..4 the reports printed, 92 their file names.
+insert into m_code (kbn, code, name, koumoku1, koumoku2) values
+  ('03', '1', '納品書', 'BASR0411', null),
+  ('03', '2', '納品書・請求書', 'BASR0411', 'BASR0412');
+insert into m_code (kbn, code, name, han_name) values
+  ('92', 'BASR0411', '納品書', '納品書'),
+  ('92', 'BASR0412', '請求書', '請求書');
 
 insert into m_message (msg_id, msg_kbn, msg_text) values
   ('HMSVCOMN_01', 'I', '処理が完了しました。'),
