@@ -23,6 +23,7 @@ namespace torrelio
             this.calendarButton1 = new Common.BaseControl.CalendarButton();
             this.baseLabel3 = new Common.BaseControl.BaseLabel();
             this.btnF07 = new Common.BaseControl.BaseButton();
+            this.btnF08 = new Common.BaseControl.BaseButton();
             this.btnF03 = new Common.BaseControl.BaseButton();
             this.total_gaku_zk = new Common.BaseControl.BaseTextBox();
             this.baseLabel5 = new Common.BaseControl.BaseLabel();
@@ -129,6 +130,7 @@ namespace torrelio
             this.pnlfooter.Controls.Add(this.btnSF02);
             this.pnlfooter.Controls.Add(this.btnF03);
             this.pnlfooter.Controls.Add(this.btnF07);
+            this.pnlfooter.Controls.Add(this.btnF08);
             this.pnlfooter.Location = new System.Drawing.Point(0, 628);
             this.pnlfooter.Controls.SetChildIndex(this.btnF01, 0);
             this.pnlfooter.Controls.SetChildIndex(this.btnF12, 0);
@@ -555,6 +557,15 @@ namespace torrelio
             this.btnF07.UseVisualStyleBackColor = false;
             this.btnF07.Visible = false;
             this.btnF07.Click += new System.EventHandler(this.btnF07_Click);
+            // 
+            // btnF08
+            // 
+            this.btnF08.GroupId = "tsudo";
+            this.btnF08.Location = new System.Drawing.Point(662, 1);
+            this.btnF08.Name = "btnF08";
+            this.btnF08.Size = new System.Drawing.Size(100, 30);
+            this.btnF08.Text = "F8:入金";
+            this.btnF08.Click += new System.EventHandler(this.btnF08_Click);
             // 
             // btnF03
             // 
@@ -2949,6 +2960,7 @@ namespace torrelio
         private Common.BaseControl.BaseLabel baseLabel2;
         private Common.BaseControl.BaseTextBox ar_biko1;
         private Common.BaseControl.BaseButton btnF07;
+        private Common.BaseControl.BaseButton btnF08;
         private Common.BaseControl.BaseButton btnF03;
         private Common.BaseControl.BaseTextBox total_gaku_zk;
         private Common.BaseControl.BaseLabel baseLabel5;

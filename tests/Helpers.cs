@@ -37,7 +37,7 @@ namespace tests
         public static void Reset()
         {
             Assert.Contains("Database=torrelio_test;", connectionString());
-            Exec("truncate m_hin, t_uriage, t_uriage_mei, t_nyukin, w_uri_import, w_import_err, w_0110, m_tokui, m_tanto, m_auth");
+            Exec("truncate m_hin, m_siire, t_mitsumori, t_mitsumori_mei, t_uriage, t_uriage_mei, t_nyukin, w_uri_import, w_import_err, w_0110, m_tokui, m_tanto, m_auth");
             Exec("delete from m_code where kbn in ('90', '98', '99')");
             Exec("insert into m_tokui (tok_cd, tok_nm, tok_cat_cd) values ('T001', '東京商事', '1'), ('T002', '大阪工業', '2')");
         }

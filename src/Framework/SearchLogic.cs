@@ -87,9 +87,10 @@ namespace torrelio
             return string.Join("/", values);
         }
 
-        public string getListFieldSelectedValue(string gridId, string colId)
+        /// <summary>The columns (comma-separated) of the current row joined by '/'.</summary>
+        public string getListFieldSelectedValue(string gridId, string colIds)
         {
-            return getListFieldSelectedValue(gridId, new string[] { colId });
+            return getListFieldSelectedValue(gridId, colIds.Split(','));
         }
 
         /// <summary>A column of the current row.</summary>

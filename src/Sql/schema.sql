@@ -95,6 +95,49 @@ create table t_uriage (
   biko1 varchar(200), biko2 varchar(200)
 );
 
+-- Quotes (見積). Under uri-mitsu a quote is keyed by den_no and mitsumori_mode 1; jucyu_flg 1
+-- once ordered, keshi_flg 1 once paid.
+create table t_mitsumori (
+  mitsumori_no bigint primary key,
+  den_no bigint,
+  mitsumori_mode varchar(1) not null default '0',
+  syori_ymd varchar(8) not null,
+  title1 varchar(100),
+  tan_cd varchar(10), sekkei_tan_cd varchar(10), eigyou_tan_cd varchar(10),
+  tok_cd varchar(10), tok_nm varchar(100), eig_cd varchar(10),
+  prc_sts varchar(10),
+  nonyu_nm varchar(100),
+  tok_hacyu_no varchar(30),
+  hosoku1 varchar(200),
+  biko1 varchar(200), biko2 varchar(200),
+  zeinuki_gaku numeric(14) not null default 0,
+  zeikomi_gaku numeric(14) not null default 0,
+  jucyu_flg varchar(1) not null default '0',
+  syukka_flg varchar(1) not null default '0',
+  seikyu_flg varchar(1) not null default '0',
+  seikyu_ymd varchar(8),
+  keshi_flg varchar(1) not null default '0'
+);
+
+create table t_mitsumori_mei (
+  mitsumori_no bigint not null,
+  row_no integer not null,
+  hin_cd varchar(20), hin_nm varchar(100),
+  hosoku2 varchar(100), hosoku3 varchar(100),
+  jucyu_su numeric(12, 2),
+  htanka numeric(14, 2), disc_per numeric(6, 2),
+  tanka numeric(14, 2), kingaku numeric(14),
+  gentanka numeric(14, 2), arari_gaku numeric(14),
+  meisai_biko varchar(200),
+  sir_cd varchar(10),
+  primary key (mitsumori_no, row_no)
+);
+
+create table m_siire (
+  sir_cd varchar(10) primary key,
+  sir_nm varchar(100) not null
+);
+
 -- Payments against sales (uri_no = den_no).
 create table t_nyukin (
   nyukin_no bigserial primary key,

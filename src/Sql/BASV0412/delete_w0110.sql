@@ -1,0 +1,1 @@
+delete from w_0110 where s_id::text = :s_id
