@@ -37,7 +37,7 @@ namespace tests
         public static void Reset()
         {
             Assert.Contains("Database=torrelio_test;", connectionString());
-            Exec("truncate m_hin, m_siire, t_mitsumori, t_mitsumori_mei, t_uriage, t_uriage_mei, t_nyukin, w_uri_import, w_import_err, w_0110, m_tokui, m_tanto, m_auth");
+            Exec("truncate t_syukka_req, t_syukka_req_mng, t_syukka_req_den, m_hin, m_siire, t_mitsumori, t_mitsumori_mei, t_uriage, t_uriage_mei, t_nyukin, w_uri_import, w_import_err, w_0110, m_tokui, m_tanto, m_auth");
             Exec("delete from m_code where kbn in ('90', '98', '99')");
             Exec("insert into m_tokui (tok_cd, tok_nm, tok_cat_cd) values ('T001', '東京商事', '1'), ('T002', '大阪工業', '2')");
         }
@@ -189,13 +189,34 @@ namespace tests
             Application.DoEvents();
         }
 
-        /// <summary>Types a value into a grid cell and ends the edit, as the user does.</summary>
+        /// <summary>
+        /// Types a value into a grid cell and ends the edit, as the user does. Mono's editing
+        /// control commits no emptied text, so an emptied cell is set empty and its edit ended.
+        /// </summary>
         public static void Edit(this BaseGrid grid, DataGridViewRow row, string col, string value)
         {
+            grid.CurrentCell = null;
             grid.CurrentCell = row.Cells[col];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = value;
-            grid.EndEdit();
+            if (value.Length == 0)
+            {
+                row.Cells[col].Value = DBNull.Value;
+                typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(row.Cells[col].ColumnIndex, row.Index) });
+            }
+            else
+            {
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = value;
+                grid.EndEdit();
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks a grid cell (a button cell raises its event), as the user does.</summary>
+        public static void ClickCell(this BaseGrid grid, DataGridViewRow row, string col)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[col].Index, row.Index) });
             Application.DoEvents();
         }
 

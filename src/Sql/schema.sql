@@ -17,7 +17,8 @@ create function fnc_translate_case(v text) returns text language sql immutable a
 $$;
 
 -- Code table: kbn 99 switches options of the screens (name '1' = on), 98 titles, 90 defaults,
--- 91 tax rates, 03 reports (koumoku1..4 report ids), 92 report files (han_name).
+-- 91 tax rates, 03 and AX reports (koumoku1..4 report ids), 92 report files (han_name,
+-- report_kind), 49 carriers.
 create table m_code (
   kbn varchar(10) not null,
   code varchar(20) not null,
@@ -25,7 +26,7 @@ create table m_code (
   koumoku1 varchar(200), koumoku2 varchar(200), koumoku3 varchar(200), koumoku4 varchar(200),
   koumoku5 varchar(200), koumoku6 varchar(200), koumoku7 varchar(200), koumoku8 varchar(200),
   koumoku9 varchar(200), koumoku10 varchar(200),
-  han_name varchar(60),
+  han_name varchar(60), report_kind varchar(60),
   primary key (kbn, code)
 );
 
@@ -138,6 +139,44 @@ create table m_siire (
   sir_nm varchar(100) not null
 );
 
+-- Shipping requests (出荷依頼) of sales: zaiko_flg 1 once stock is secured, syuko_flg 1 once
+-- issued, print_time once printed; unsobin is a carrier (code kbn 49).
+create table t_syukka_req (
+  syukka_req_no bigint primary key,
+  den_no bigint,
+  jucyu_no bigint,
+  syori_ymd varchar(8) not null,
+  syukka_date varchar(8),
+  nonyu_ymd varchar(8),
+  jikan_shitei varchar(20),
+  tok_cd varchar(10),
+  nonyu_nm varchar(100), nonyu_nm2 varchar(100),
+  nonyu_zip_no varchar(10), nonyu_tel_no varchar(20),
+  nonyu_addr1 varchar(100), nonyu_addr2 varchar(100), nonyu_addr3 varchar(100),
+  biko1 varchar(200), biko2 varchar(200), biko3 varchar(200),
+  konpo_suryo numeric(8),
+  unsobin varchar(10),
+  syukka_no varchar(30),
+  prc_sts varchar(10),
+  eig_cd varchar(10),
+  zaiko_flg varchar(1) not null default '0',
+  syuko_flg varchar(1) not null default '0',
+  print_time timestamp
+);
+
+-- Requests registered together for a print or a CSV (one management id a run).
+create sequence seq_syukka_req_mng;
+create table t_syukka_req_mng (
+  syukka_req_mng_id bigint primary key,
+  s_id bigint,
+  tan_cd varchar(10),
+  created timestamp not null default now()
+);
+create table t_syukka_req_den (
+  syukka_req_mng_id bigint not null,
+  syukka_req_no bigint not null
+);
+
 -- Payments against sales (uri_no = den_no).
 create table t_nyukin (
   nyukin_no bigserial primary key,
@@ -213,7 +252,8 @@ insert into m_code (kbn, code, name) values
   ('91', '1', '10%'), ('91', '2', '8%'),
   ('35', '1', '一般'), ('35', '2', '代理店'),
   ('54', '1', '通常'), ('54', '2', '返品'),
-  ('0D', '1', '個別'), ('0D', '2', '合算');
+  ('0D', '1', '個別'), ('0D', '2', '合算'),
+  ('49', '1', 'ヤマト運輸'), ('49', '2', '佐川急便');
 
 -- Offices (kbn 79): koumoku1 telephone, koumoku2 postcode, koumoku3 address, the sender of
 -- delivery slips.
@@ -224,10 +264,13 @@ insert into m_code (kbn, code, name, koumoku1, koumoku2, koumoku3) values
 -- Reports (kbn 03): koumoku1..4 the reports printed, 92 their file names.
 insert into m_code (kbn, code, name, koumoku1, koumoku2) values
   ('03', '1', '納品書', 'BASR0411', null),
-  ('03', '2', '納品書・請求書', 'BASR0411', 'BASR0412');
-insert into m_code (kbn, code, name, han_name) values
-  ('92', 'BASR0411', '納品書', '納品書'),
-  ('92', 'BASR0412', '請求書', '請求書');
+  ('03', '2', '納品書・請求書', 'BASR0411', 'BASR0412'),
+  ('03', '3', '出荷依頼書', 'BASR0413:x:printer1', null),
+  ('AX', '1', 'OEM依頼書', 'BASR0414', null);
+insert into m_code (kbn, code, name, han_name, report_kind) values
+  ('92', 'BASR0411', '納品書', '納品書', '納品書'),
+  ('92', 'BASR0412', '請求書', '請求書', '請求書'),
+  ('92', 'BASR0413', '出荷依頼書', '出荷依頼書', '出荷依頼書');
 
 insert into m_message (msg_id, msg_kbn, msg_text) values
   ('HMSVCOMN_01', 'I', '処理が完了しました。'),
@@ -253,7 +296,7 @@ insert into m_message (msg_id, msg_kbn, msg_text) values
   ('BASV0413_01', 'Q', '選択した出荷依頼の印刷状態をクリアします。よろしいですか？'),
   ('BASV0413_02', 'Q', '在庫が不足している依頼があります。印刷しますか？'),
   ('BASV0413_03', 'W', '請求済みの売上のため変更できません。'),
-  ('BASV0413_04', 'W', '売上日が過ぎているため変更できません。'),
-  ('BASV0413_05', 'Q', '売上をキャンセルします。よろしいですか？'),
-  ('BASV0413_06', 'W', '印刷済みのためキャンセルできません。'),
-  ('BASV0413_07', 'W', '出庫済みのためキャンセルできません。');
+  ('BASV0413_04', 'W', '売上日が締めた月にあるため変更できません。'),
+  ('BASV0413_05', 'Q', '出荷依頼{0}の売上をキャンセルします。よろしいですか？'),
+  ('BASV0413_06', 'W', '出荷依頼{0}は印刷済みのためキャンセルできません。'),
+  ('BASV0413_07', 'W', '出荷依頼{0}は出庫済みのためキャンセルできません。');

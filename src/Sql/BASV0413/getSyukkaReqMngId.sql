@@ -1,0 +1,1 @@
+select nextval('seq_syukka_req_mng') as syukka_req_mng_id

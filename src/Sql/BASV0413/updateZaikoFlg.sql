@@ -1,0 +1,1 @@
+update t_syukka_req set zaiko_flg = '1' where syukka_req_no::text = :w_syukka_req_no
