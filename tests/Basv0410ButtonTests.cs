@@ -36,11 +36,6 @@ namespace tests
             return (string)Db.Exec("select " + col + " from t_uriage where den_no = :p0", denNo);
         }
 
-        static string EntryValues(Form entry)
-        {
-            return string.Join(";", entry.Controls.OfType<ListBox>().Single().Items.Cast<string>());
-        }
-
         [Fact]
         public void F7_switches_the_invoice_flag_of_the_selected_sale_and_nothing_without_a_row()
         {
@@ -63,7 +58,7 @@ namespace tests
             Db.Exec("insert into t_nyukin (nyukin_no, uri_no, nyukin_ymd, kingaku) values (77, 1002, '20261206', 22000)");
             BASV0410 f = Searched();
             string seen = null;
-            using (new Modal(w => { if (!(w is BASV0230)) return false; seen = EntryValues(w); w.Close(); return true; }))
+            using (new Modal(w => { if (!(w is BASV0230)) return false; seen = Ui.EntryValues(w); w.Close(); return true; }))
             {
                 f.Grid().Select("den_no", "1001");
                 f.Press("btnF08");
@@ -129,10 +124,7 @@ namespace tests
             Db.Option("exp-v0410", "1");
             BASV0410 f = Searched();
             string file = Path.Combine(dir, "list.xlsx");
-            using (Modal.File(file))
-            {
-                f.Press("btnF03");
-            }
+            f.PressSaving("btnF03", file);
             using (var book = new XLWorkbook(file))
             {
                 IXLWorksheet sheet = book.Worksheet(1);
@@ -148,8 +140,7 @@ namespace tests
             Db.Exec("insert into m_auth (tan_cd, auth_id) values ('001', 'BASR0110')");
             BASV0410 f = Searched();
             Assert.Equal("F3:在庫詳細", f.Field("btnF03").Text);
-            string outDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-output");
-            if (Directory.Exists(outDir)) Directory.Delete(outDir, true);
+            string outDir = Ui.EmptyReportDir();
             f.Press("btnF03");
             string report = Directory.GetFiles(outDir, "BASR0110_*").Single();
             string sId = File.ReadAllLines(report)[1];
@@ -167,10 +158,7 @@ namespace tests
             Assert.Equal(new[] { "HMSVCOMN_06" }, f.PressAnswering("button1"));
             f.Field("deliv_csv").Text = "1";
             string file = Path.Combine(dir, "deliv.csv");
-            using (Modal.File(file))
-            {
-                f.Press("button1");
-            }
+            f.PressSaving("button1", file);
             string[] lines = File.ReadAllLines(file, Encoding.GetEncoding("shift_jis"));
             Assert.Equal(4, lines.Length);
             Assert.StartsWith("住所録コード,お届け先電話番号", lines[0]);
@@ -277,10 +265,7 @@ namespace tests
             Db.Option("imp-v0410", "M");
             BASV0410 f = Searched();
             string first = Csv("header", Line("4001", "1", "1", "10", "10"));
-            using (Modal.File(first))
-            {
-                f.Press("btnSF01");
-            }
+            f.PressSaving("btnSF01", first);
             File.Delete(first);
             Csv("header", Line("4002", "1", "1", "20", "20"));
             Csv("header", Line("4003", "1", "1", "30", "30"));
@@ -315,7 +300,7 @@ namespace tests
             using (new Modal(w =>
             {
                 if (!(w is BASV0210)) return false;
-                seen = EntryValues(w);
+                seen = Ui.EntryValues(w);
                 Db.Sale(1004, "20261211", "T002", 1, 1);
                 w.Close();
                 return true;

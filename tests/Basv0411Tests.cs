@@ -136,10 +136,7 @@ namespace tests
             BASV0411 f = Open();
             f.Field("tok_cd").Text = "T001";
             string file = Path.Combine(dir, "lines.xlsx");
-            using (Modal.File(file))
-            {
-                f.Press("btnF03");
-            }
+            f.PressSaving("btnF03", file);
             using (var book = new XLWorkbook(file))
             {
                 IXLWorksheet sheet = book.Worksheet(1);
@@ -222,8 +219,7 @@ namespace tests
         public void F2_prints_each_report_of_the_kind_for_every_ticked_group()
         {
             BASV0411 f = PerNote();
-            string outDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-output");
-            if (Directory.Exists(outDir)) Directory.Delete(outDir, true);
+            string outDir = Ui.EmptyReportDir();
             Assert.Empty(f.PressAnswering("btnF02"));
             Assert.False(Directory.Exists(outDir));
 

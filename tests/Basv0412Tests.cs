@@ -126,7 +126,7 @@ namespace tests
             f.ClickHidden("btnF07");
             Assert.Equal("1", Db.Exec("select seikyu_flg from t_mitsumori where mitsumori_no = 6001"));
             string seen = null;
-            using (new Modal(w => { if (!(w is BASV0230)) return false; seen = string.Join(";", w.Controls.OfType<ListBox>().Single().Items.Cast<string>()); w.Close(); return true; }))
+            using (new Modal(w => { if (!(w is BASV0230)) return false; seen = Ui.EntryValues(w); w.Close(); return true; }))
             {
                 f.Grid().Select("mitsumori_no", "6001");
                 f.Press("btnF08");
@@ -151,8 +151,7 @@ namespace tests
             Db.Exec("insert into m_auth (tan_cd, auth_id) values ('001', 'BASR0110')");
             BASV0412 f = Open();
             Assert.True(f.Field("btnF03").Visible);
-            string outDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-output");
-            if (Directory.Exists(outDir)) Directory.Delete(outDir, true);
+            string outDir = Ui.EmptyReportDir();
             f.Press("btnF03");
             string sId = File.ReadAllLines(Directory.GetFiles(outDir, "BASR0110_*").Single())[1];
             Assert.Equal("6001,6001,6002", Db.Exec("select string_agg(den_no::text, ',' order by den_no) from w_0110 where s_id::text = :p0", sId));
@@ -167,10 +166,7 @@ namespace tests
             Assert.Equal(new[] { "HMSVCOMN_06" }, f.PressAnswering("button1"));
             f.Field("deliv_csv").Text = "3";
             string file = Path.Combine(dir, "deliv.csv");
-            using (Modal.File(file))
-            {
-                f.Press("button1");
-            }
+            f.PressSaving("button1", file);
             Assert.Equal(new[] { "den_no", "7001", "7002" }, File.ReadAllLines(file, Encoding.GetEncoding("shift_jis")));
             f.Field("mitsumori_no").Text = "1";
             f.Press("btnF05");
@@ -183,10 +179,7 @@ namespace tests
         {
             BASV0412 f = Open();
             string file = Path.Combine(dir, "quotes.xlsx");
-            using (Modal.File(file))
-            {
-                f.Press("btnSF02");
-            }
+            f.PressSaving("btnSF02", file);
             using (var book = new XLWorkbook(file))
             {
                 Assert.Equal("見積No", book.Worksheet(1).Cell(1, 1).GetString());
@@ -202,7 +195,7 @@ namespace tests
             Db.Exec("update t_mitsumori set tok_cd = null where mitsumori_no = 6002");
             BASV0412 f = Open();
             string seen = null;
-            using (new Modal(w => { if (!(w is BASV1020)) return false; seen = string.Join(";", w.Controls.OfType<ListBox>().Single().Items.Cast<string>()); w.Close(); return true; }))
+            using (new Modal(w => { if (!(w is BASV1020)) return false; seen = Ui.EntryValues(w); w.Close(); return true; }))
             {
                 f.Grid().Select("mitsumori_no", "6002");
                 f.Press("btnF11");
@@ -239,7 +232,7 @@ namespace tests
             {
                 if (!(w is EntryStandIn)) return false;
                 opened = w.GetType();
-                seen = string.Join(";", w.Controls.OfType<ListBox>().Single().Items.Cast<string>());
+                seen = Ui.EntryValues(w);
                 w.Close();
                 return true;
             }))

@@ -149,8 +149,7 @@ namespace tests
             f.Field("report_kind").Text = "出荷依頼書";
             Assert.Equal(new[] { "HMSVCOMN_17" }, f.PressAnswering("btnF02"));
             Tick(f, "901", "902");
-            string outDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-output");
-            if (Directory.Exists(outDir)) Directory.Delete(outDir, true);
+            string outDir = Ui.EmptyReportDir();
             Assert.Equal(new[] { "HMSVCOMN_11", "BASV0413_02" }, f.PressAnswering("btnF02"));
 
             string[] args = File.ReadAllLines(Directory.GetFiles(outDir, "BASR0413_*").Single());
@@ -195,10 +194,7 @@ namespace tests
         {
             BASV0413 f = Open();
             string file = Path.Combine(dir, "requests.xlsx");
-            using (Modal.File(file))
-            {
-                f.Press("btnF03");
-            }
+            f.PressSaving("btnF03", file);
             using (var book = new XLWorkbook(file))
             {
                 Assert.Equal("依頼No", book.Worksheet(1).Cell(1, 2).GetString());
@@ -258,7 +254,7 @@ namespace tests
             BASV0413 f = Open();
             Assert.True(f.Field("btnF10").Visible);
             string seen = null;
-            using (new Modal(w => { if (!(w is BASV0210)) return false; seen = string.Join(";", w.Controls.OfType<ListBox>().Single().Items.Cast<string>()); w.Close(); return true; }))
+            using (new Modal(w => { if (!(w is BASV0210)) return false; seen = Ui.EntryValues(w); w.Close(); return true; }))
             {
                 Row(f, "901");
                 f.Press("btnF10");

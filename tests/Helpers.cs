@@ -168,6 +168,29 @@ namespace tests
             }
         }
 
+        /// <summary>Presses a button whose job asks for a file, answering the dialog with file.</summary>
+        public static void PressSaving(this BaseForm form, string button, string file)
+        {
+            using (Modal.File(file))
+            {
+                form.Press(button);
+            }
+        }
+
+        /// <summary>The report stand-in's folder (outputPath), emptied.</summary>
+        public static string EmptyReportDir()
+        {
+            string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-output");
+            if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true);
+            return dir;
+        }
+
+        /// <summary>The initValues an entry stand-in shows, "key=value" joined by ';'.</summary>
+        public static string EntryValues(Form entry)
+        {
+            return string.Join(";", entry.Controls.OfType<ListBox>().Single().Items.Cast<string>());
+        }
+
         public static BaseGrid Grid(this BaseForm form)
         {
             return (BaseGrid)form.getControl("grdList");
