@@ -57,8 +57,9 @@ namespace tests
         }
 
         [Fact]
-        public void Start_searches_the_open_requests_and_the_radios_switch_rows_columns_and_colours()
+        public void Start_searches_the_unprinted_requests_and_the_radios_switch_rows_columns_and_colours()
         {
+            Request(905, 8003, "1", "1", false);
             string[] open = null;
             using (new Modal(w =>
             {
@@ -71,7 +72,7 @@ namespace tests
             {
                 Program.Main(new[] { "BASV0413" });
             }
-            Assert.Equal(new[] { "901", "902", "903" }, open);
+            Assert.Equal(new[] { "901", "902", "903", "905" }, open);
 
             BASV0413 f = Open();
             ((RadioButton)f.Field("rdo_sumi")).Checked = true;
@@ -87,7 +88,7 @@ namespace tests
             Assert.Equal(Color("pink"), Row(f, "901").Cells["zaiko_btn"].Style.BackColor);
 
             ((RadioButton)f.Field("rdo_syuko2")).Checked = true;
-            Assert.Equal(new[] { "904" }, f.Grid().Column("syukka_req_no"));
+            Assert.Equal(new[] { "904", "905" }, f.Grid().Column("syukka_req_no"));
             Assert.True(f.Grid().Columns["syuko_btn"].Visible);
             Assert.Equal(Color("gray"), Row(f, "904").Cells["syuko_btn"].Style.BackColor);
             f.Close();

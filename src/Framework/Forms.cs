@@ -115,7 +115,7 @@ namespace torrelio
             StartPosition = FormStartPosition.CenterScreen;
             KeyPreview = true;
 
-            pnlfooter = new Panel { Name = "pnlfooter", Dock = DockStyle.Bottom, Height = 32 };
+            pnlfooter = new Panel { Name = "pnlfooter", Dock = DockStyle.Bottom, Size = new Size(1184, 32) };
             btnF01 = functionButton("btnF01", "F1:選択", 0, (s, e) => viewLogic().selectRow());
             btnF05 = functionButton("btnF05", "F5:検索", 275, (s, e) => viewLogic().search());
             btnF06 = functionButton("btnF06", "F6:クリア", 375, (s, e) => viewLogic().clear());
@@ -139,7 +139,7 @@ namespace torrelio
                 if (e.RowIndex < 0) return;
                 run(() => { if (SelectMode) viewLogic().selectRow(); else viewLogic().showEntry(true); });
             };
-            lbl_listCount = new BaseLabel { Name = "lbl_listCount", AutoSize = true, Location = new Point(1070, 5), Text = "0" };
+            lbl_listCount = new BaseLabel { Name = "lbl_listCount", AutoSize = true, Location = new Point(1140, 5), Text = "0" };
 
             splitContainer2.Panel1.Controls.Add(grdList);
             splitContainer2.Panel2.Controls.Add(lbl_listCount);

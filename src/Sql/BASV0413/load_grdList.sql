@@ -1,4 +1,5 @@
--- 出庫処理: shipping requests. zan_flg 1 keeps those not issued, sumi_flg 1 those issued;
+-- 出庫処理: shipping requests. zan_flg 1 (未処理) keeps those not printed, sumi_flg 1 (処理済)
+-- those printed;
 -- cond_syori 1 (出荷指示) those not issued, 2 (出庫) those whose stock is secured.
 select '0' as sel_flg, r.syukka_req_no, r.den_no, r.jucyu_no,
        to_char(to_date(r.syori_ymd, 'YYYYMMDD'), 'YYYY/MM/DD') as syori_ymd,
@@ -21,8 +22,8 @@ where (:syukka_req_no = '' or r.syukka_req_no::text = :syukka_req_no)
   and (:tok_nm = '' or coalesce(u.tok_nm, tok.tok_nm) like '%' || :tok_nm || '%')
   and (:unsobin = '' or r.unsobin = :unsobin)
   and (:prc_sts = '' or r.prc_sts = :prc_sts)
-  and (:zan_flg <> '1' or r.syuko_flg = '0')
-  and (:sumi_flg <> '1' or r.syuko_flg = '1')
+  and (:zan_flg <> '1' or r.print_time is null)
+  and (:sumi_flg <> '1' or r.print_time is not null)
   and (:cond_syori <> '1' or r.syuko_flg = '0')
   and (:cond_syori <> '2' or r.zaiko_flg = '1')
 order by r.syori_ymd, r.syukka_req_no
