@@ -17,6 +17,19 @@ namespace torrelio
             Number, NUM, 金額フォーマット付加小数点表示, Date, DateTime, YMD, CDT, INS, DaihyouTel, SportsCode, SportsName
         }
 
+        /// <summary>Shows content in a small modal window over the owner's screen.</summary>
+        internal static void showPopup(Control owner, string title, Control content, Size size)
+        {
+            using (Form popup = new Form())
+            {
+                popup.Text = title;
+                popup.StartPosition = FormStartPosition.CenterParent;
+                popup.ClientSize = size;
+                popup.Controls.Add(content);
+                popup.ShowDialog(owner.FindForm());
+            }
+        }
+
         /// <summary>True for the kinds that hold a date.</summary>
         internal static bool isDateKind(TextKinds kind)
         {
@@ -213,28 +226,19 @@ namespace torrelio
             base.OnClick(e);
             Control target = LinkControl ?? LinkObject;
             if (target == null) return;
-            using (Form popup = new Form())
+            MonthCalendar cal = new MonthCalendar();
+            cal.MaxSelectionCount = 1;
+            string ymd = ControlUtil.toYmd(target.Text);
+            if (ymd != null)
             {
-                MonthCalendar cal = new MonthCalendar();
-                cal.MaxSelectionCount = 1;
-                string ymd = ControlUtil.toYmd(target.Text);
-                if (ymd != null)
-                {
-                    cal.SetDate(DateTime.ParseExact(ymd, "yyyyMMdd", CultureInfo.InvariantCulture));
-                }
-                cal.DateSelected += (s, a) =>
-                {
-                    target.Text = a.Start.ToString("yyyy/MM/dd");
-                    popup.DialogResult = DialogResult.OK;
-                };
-                popup.Text = "カレンダー";
-                popup.Name = "CalendarPopup";
-                popup.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-                popup.StartPosition = FormStartPosition.CenterParent;
-                popup.Controls.Add(cal);
-                popup.ClientSize = new Size(cal.Width, cal.Height);
-                popup.ShowDialog(FindForm());
+                cal.SetDate(DateTime.ParseExact(ymd, "yyyyMMdd", CultureInfo.InvariantCulture));
             }
+            cal.DateSelected += (s, a) =>
+            {
+                target.Text = a.Start.ToString("yyyy/MM/dd");
+                cal.FindForm().DialogResult = DialogResult.OK;
+            };
+            ControlUtil.showPopup(this, "カレンダー", cal, cal.Size);
         }
     }
 
@@ -252,28 +256,20 @@ namespace torrelio
             if (LinkObject == null) return;
             string kbn = string.IsNullOrEmpty(CodeKbn) ? LinkObject.CodeKbn : CodeKbn;
             ArrayList codes = CodeUtil.getCodeList(kbn);
-            using (Form popup = new Form())
+            ListBox list = new ListBox();
+            list.Dock = DockStyle.Fill;
+            foreach (string[] code in codes)
             {
-                ListBox list = new ListBox();
-                list.Dock = DockStyle.Fill;
-                foreach (string[] code in codes)
-                {
-                    list.Items.Add(code[0] + " : " + code[1]);
-                }
-                list.DoubleClick += (s, a) =>
-                {
-                    if (list.SelectedIndex < 0) return;
-                    LinkObject.Text = ((string[])codes[list.SelectedIndex])[0];
-                    LinkObject.showCodeName();
-                    popup.DialogResult = DialogResult.OK;
-                };
-                popup.Text = "コード一覧";
-                popup.Name = "CodeListPopup";
-                popup.StartPosition = FormStartPosition.CenterParent;
-                popup.ClientSize = new Size(300, 240);
-                popup.Controls.Add(list);
-                popup.ShowDialog(FindForm());
+                list.Items.Add(code[0] + " : " + code[1]);
             }
+            list.DoubleClick += (s, a) =>
+            {
+                if (list.SelectedIndex < 0) return;
+                LinkObject.Text = ((string[])codes[list.SelectedIndex])[0];
+                LinkObject.showCodeName();
+                list.FindForm().DialogResult = DialogResult.OK;
+            };
+            ControlUtil.showPopup(this, "コード一覧", list, new Size(300, 240));
         }
     }
 
