@@ -147,6 +147,16 @@ namespace tests
             Assert.Equal("BASR0110", File.ReadAllLines(report)[0]);
             Assert.Equal("ボルト,ナット", Db.Exec("select string_agg(hin_nm, ',' order by hin_cd) from w_0110 where s_id::text = :p0 and den_no = 1001", sId));
             Assert.Equal(4L, Db.Exec("select count(*) from w_0110 where s_id::text = :p0", sId));
+
+            Db.Exec("insert into t_uriage (den_no, syori_ymd) select n, '20261101' from generate_series(5001, 5048) n");
+            f.Press("btnF05");
+            Directory.Delete(outDir, true);
+            using (Modal m = Modal.Answer(DialogResult.Cancel))
+            {
+                f.Press("btnF03");
+                Assert.Equal(new[] { "QUE_0011" }, m.Messages);
+            }
+            Assert.False(Directory.Exists(outDir));
             f.Close();
         }
 
