@@ -122,16 +122,21 @@ namespace torrelio
         /// <summary>Rows of a fixed statement with the given values bound.</summary>
         internal static ArrayList query(string sql, params string[] nameValues)
         {
+            return query(null, sql, toValues(nameValues));
+        }
+
+        /// <summary>name, value, name, value, ... as a map.</summary>
+        private static Hashtable toValues(string[] nameValues)
+        {
             Hashtable values = new Hashtable();
             for (int i = 0; i + 1 < nameValues.Length; i += 2) values[nameValues[i]] = nameValues[i + 1];
-            return query(null, sql, values);
+            return values;
         }
 
         /// <summary>The first two columns of each row of a fixed statement, as text.</summary>
         internal static ArrayList queryPairs(string sql, params string[] nameValues)
         {
-            Hashtable values = new Hashtable();
-            for (int i = 0; i + 1 < nameValues.Length; i += 2) values[nameValues[i]] = nameValues[i + 1];
+            Hashtable values = toValues(nameValues);
             ArrayList pairs = new ArrayList();
             using (NpgsqlConnection conn = open())
             using (NpgsqlCommand cmd = command(conn, sql, values))
