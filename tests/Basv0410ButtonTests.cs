@@ -269,10 +269,12 @@ namespace tests
             f.Close();
         }
     
-        [Fact]
-        public void SF1_in_folder_mode_takes_every_file_of_the_remembered_folder()
+        [Theory]
+        [InlineData("M")]
+        [InlineData("1")]
+        public void SF1_in_folder_mode_takes_every_file_of_the_remembered_folder(string importer)
         {
-            Db.Option("imp-v0410", "M");
+            Db.Option("imp-v0410", importer);
             BASV0410 f = Searched();
             string first = Csv("header", Line("4001", "1", "1", "10", "10"));
             f.PressSaving("btnSF01", first);
@@ -295,7 +297,7 @@ namespace tests
             Db.Option("seisan-grp", "1");
             BASV0410 f = Searched();
             Assert.Equal(new[] { "HMSVCOMN_17" }, f.PressAnswering("btnSF10"));
-            f.Grid().Select("den_no", "1001").Cells["sel_flg"].Value = "1";
+            f.Grid().Tick(f.Grid().Select("den_no", "1001"));
             Assert.Equal(new[] { "HMSVCOMN_16", "HMSVCOMN_12" }, f.PressAnswering("btnSF10"));
             Assert.Equal(new[] { "1003", "1002" }, f.Grid().Column("den_no"));
             Assert.Equal(0L, Db.Exec("select count(*) from t_uriage_mei where den_no = 1001"));

@@ -52,7 +52,7 @@ namespace tests
 
         static void Tick(BASV0411 f, string col, string value)
         {
-            f.Grid().Rows.Cast<DataGridViewRow>().First(r => f.Grid().getCellString(r.Cells[col].Value) == value).Cells["checkbox"].Value = "1";
+            f.Grid().Tick(f.Grid().Rows.Cast<DataGridViewRow>().First(r => f.Grid().getCellString(r.Cells[col].Value) == value));
         }
 
         [Fact]

@@ -48,7 +48,7 @@ namespace tests
 
         static void Tick(BASV0413 f, params string[] nos)
         {
-            foreach (string no in nos) Row(f, no).Cells["sel_flg"].Value = "1";
+            foreach (string no in nos) f.Grid().Tick(Row(f, no));
         }
 
         static string Req(long no, string col)
@@ -180,13 +180,16 @@ namespace tests
         }
 
         [Fact]
-        public void F8_ticks_and_F7_clears_every_row()
+        public void F8_ticks_every_row_a_click_unticks_one_and_F7_clears_them()
         {
             BASV0413 f = Open();
             f.Press("btnF08");
-            Assert.Equal(new[] { "1", "1", "1" }, f.Grid().Column("sel_flg"));
+            Assert.Equal(new[] { "True", "True", "True" }, f.Grid().Column("sel_flg"));
+            Tick(f, "902");
+            f.Grid().EndEdit();
+            Assert.Equal(new[] { "True", "False", "True" }, f.Grid().Column("sel_flg"));
             f.Press("btnF07");
-            Assert.Equal(new[] { "0", "0", "0" }, f.Grid().Column("sel_flg"));
+            Assert.Equal(new[] { "False", "False", "False" }, f.Grid().Column("sel_flg"));
             f.Close();
         }
 

@@ -212,27 +212,22 @@ namespace tests
             Application.DoEvents();
         }
 
-        /// <summary>
-        /// Types a value into a grid cell and ends the edit, as the user does. Mono's editing
-        /// control commits no emptied text, so an emptied cell is set empty and its edit ended.
-        /// </summary>
+        /// <summary>Types a value (or empties the cell) through the grid's editing control and ends the edit, as the user does.</summary>
         public static void Edit(this BaseGrid grid, DataGridViewRow row, string col, string value)
         {
             grid.CurrentCell = null;
             grid.CurrentCell = row.Cells[col];
-            if (value.Length == 0)
-            {
-                row.Cells[col].Value = DBNull.Value;
-                typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(row.Cells[col].ColumnIndex, row.Index) });
-            }
-            else
-            {
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = value;
-                grid.EndEdit();
-            }
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = value;
+            grid.EndEdit();
             Application.DoEvents();
+        }
+
+        /// <summary>Clicks a row's check box as the user does; under Mono the cell toggles between Boolean values.</summary>
+        public static void Tick(this BaseGrid grid, DataGridViewRow row)
+        {
+            grid.CurrentCell = row.Cells[grid.CheckboxId];
+            grid.ClickCell(row, grid.CheckboxId);
         }
 
         /// <summary>Clicks a grid cell (a button cell raises its event), as the user does.</summary>

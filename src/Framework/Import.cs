@@ -26,8 +26,9 @@ namespace torrelio
     }
 
     /// <summary>
-    /// Reads a file line by line in one transaction: doBegin, parseLineMain for each line, doEnd,
-    /// commit. A line that fails rolls the whole file back and is named in a message.
+    /// Reads a file (or each file of a folder) line by line in one transaction: doBegin,
+    /// parseLineMain for each line, doEnd, commit. A line that fails rolls all back and is named in
+    /// a message.
     /// </summary>
     public abstract class AbstractImport
     {
@@ -53,22 +54,30 @@ namespace torrelio
         protected abstract void doEnd();
         protected abstract bool parseLineMain(object objLine);
 
-        /// <summary>Imports one file; false when a line failed (nothing of it is kept).</summary>
+        /// <summary>
+        /// Imports one file, or every file of a folder's top level, in one transaction; false when
+        /// a line failed (nothing of it is kept).
+        /// </summary>
         public bool loadFile(string fileName)
         {
-            string[] lines = File.ReadAllLines(fileName, Encoding.GetEncoding(getFileEncoding()));
+            string[] files = Directory.Exists(fileName) ? Directory.GetFiles(fileName, "*.*", SearchOption.TopDirectoryOnly) : new string[] { fileName };
+            ArrayList fileLines = new ArrayList();
+            foreach (string file in files) fileLines.Add(File.ReadAllLines(file, Encoding.GetEncoding(getFileEncoding())));
             logic.beginTran();
-            procLineNo = 0;
             try
             {
                 doBegin();
-                foreach (string line in lines)
+                foreach (string[] lines in fileLines)
                 {
-                    procLineNo++;
-                    if (!parseLineMain(line))
+                    procLineNo = 0;
+                    foreach (string line in lines)
                     {
-                        logic.rollbackTran();
-                        return false;
+                        procLineNo++;
+                        if (!parseLineMain(line))
+                        {
+                            logic.rollbackTran();
+                            return false;
+                        }
                     }
                 }
                 doEnd();

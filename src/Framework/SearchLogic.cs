@@ -50,11 +50,11 @@ namespace torrelio
             grid.EndEdit();
             foreach (DataGridViewRow row in grid.Rows)
             {
-                if (row.Visible && !row.Cells[grid.CheckboxId].ReadOnly) row.Cells[grid.CheckboxId].Value = check ? "1" : "0";
+                if (row.Visible && !row.Cells[grid.CheckboxId].ReadOnly) row.Cells[grid.CheckboxId].Value = check;
             }
         }
 
-        /// <summary>The ticked rows (check column "1"), each a Hashtable of the named columns.</summary>
+        /// <summary>The ticked rows (check column true, as a click stores it), each a Hashtable of the named columns.</summary>
         public ArrayList getListFieldCheckedValues(string gridId, string[] colIds)
         {
             ArrayList list = new ArrayList();
@@ -63,7 +63,7 @@ namespace torrelio
             grid.EndEdit();
             foreach (DataGridViewRow row in grid.Rows)
             {
-                if (!"1".Equals(grid.getCellString(row.Cells[grid.CheckboxId].Value))) continue;
+                if (!true.Equals(row.Cells[grid.CheckboxId].Value)) continue;
                 Hashtable values = new Hashtable();
                 foreach (string col in colIds)
                 {
