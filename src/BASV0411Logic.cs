@@ -99,10 +99,10 @@ namespace torrelio
             BaseGrid grid = (BaseGrid)base.thisForm.getControl("grdList");
             // The tok_nm column is narrowed here and again by 90 in doSearch whenever the
             // order-unit radio is checked, and widened by 90 otherwise; settingList also narrows
-            // it by 50 when not in credit-only mode, down to the narrowest width a column allows.
-            // These adjustments are cumulative, so each repeated call shifts the width further
-            // rather than setting it to a fixed value.
-            grid.Columns["tok_nm"].Width -= 90;
+            // it by 50 when not in credit-only mode. Each narrowing stops at the narrowest width a
+            // column allows. These adjustments are cumulative, so each repeated call shifts the
+            // width further rather than setting it to a fixed value.
+            grid.Columns["tok_nm"].Width = Math.Max(grid.Columns["tok_nm"].MinimumWidth, grid.Columns["tok_nm"].Width - 90);
 
         }
 
@@ -231,8 +231,9 @@ namespace torrelio
                 BaseGrid grid = (BaseGrid)base.thisForm.getControl("grdList");
                 // Width changes are relative to the current width, so running the search twice
                 // with the same radio choice narrows or widens the column twice. For example, a
-                // 300-pixel column becomes 210 and then 120 after two order-unit searches.
-                grid.Columns["tok_nm"].Width -= 90;
+                // 300-pixel column becomes 210 and then 120 after two order-unit searches, and
+                // never narrower than its MinimumWidth.
+                grid.Columns["tok_nm"].Width = Math.Max(grid.Columns["tok_nm"].MinimumWidth, grid.Columns["tok_nm"].Width - 90);
             }
             else
             {

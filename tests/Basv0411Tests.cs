@@ -106,6 +106,27 @@ namespace tests
         }
 
         [Fact]
+        public void Five_switches_between_the_views_and_F6_run_without_an_error()
+        {
+            BASV0411 f = Open();
+            using (Modal m = Modal.Answer())
+            {
+                for (int i = 0; i < 5; i++)
+                {
+                    f.rdo_uriage.Checked = true;
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "5003", "10" }, f.Grid().Column("group_no"));
+                    f.rdo_jyucyu.Checked = true;
+                    Application.DoEvents();
+                    Assert.Equal(4, f.Grid().RowCount);
+                }
+                f.Press("btnF06");
+                Assert.Empty(m.Texts);
+            }
+            f.Close();
+        }
+
+        [Fact]
         public void The_customer_and_product_search_buttons_hand_back_the_chosen_code()
         {
             BASV0411 f = Open();
