@@ -109,6 +109,10 @@ namespace torrelio
             this.rdo_jucyu_mi = new System.Windows.Forms.RadioButton();
             this.hosoku3_label = new Common.BaseControl.BaseLabel();
             this.hosoku3 = new Common.BaseControl.BaseTextBox();
+            this.nk_cond_panel = new System.Windows.Forms.GroupBox();
+            this.rdo_nk_sumi = new System.Windows.Forms.RadioButton();
+            this.rdo_nk_mi = new System.Windows.Forms.RadioButton();
+            this.rdo_nk_all = new System.Windows.Forms.RadioButton();
             this.pnlfooter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -122,6 +126,7 @@ namespace torrelio
             this.groupBox2.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.grp_jucyu.SuspendLayout();
+            this.nk_cond_panel.SuspendLayout();
             this.SuspendLayout();
             // 
             // pnlfooter
@@ -176,6 +181,7 @@ namespace torrelio
             // 
             // splitContainer1
             // 
+            this.splitContainer1.Panel1.Controls.Add(this.nk_cond_panel);
             this.splitContainer1.Panel1.Controls.Add(this.hosoku3_label);
             this.splitContainer1.Panel1.Controls.Add(this.hosoku3);
             this.splitContainer1.Panel1.Controls.Add(this.grp_jucyu);
@@ -2917,6 +2923,56 @@ namespace torrelio
             this.hosoku3.Value = "";
             this.hosoku3.Visible = false;
             // 
+            // nk_cond_panel
+            // 
+            this.nk_cond_panel.Controls.Add(this.rdo_nk_sumi);
+            this.nk_cond_panel.Controls.Add(this.rdo_nk_mi);
+            this.nk_cond_panel.Controls.Add(this.rdo_nk_all);
+            this.nk_cond_panel.Location = new System.Drawing.Point(345, 5);
+            this.nk_cond_panel.Name = "nk_cond_panel";
+            this.nk_cond_panel.Size = new System.Drawing.Size(175, 40);
+            this.nk_cond_panel.TabIndex = 10517;
+            this.nk_cond_panel.TabStop = false;
+            this.nk_cond_panel.Text = "入金状況";
+            // 
+            // rdo_nk_sumi
+            // 
+            this.rdo_nk_sumi.AutoSize = true;
+            this.rdo_nk_sumi.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rdo_nk_sumi.Location = new System.Drawing.Point(125, 15);
+            this.rdo_nk_sumi.Name = "rdo_nk_sumi";
+            this.rdo_nk_sumi.Size = new System.Drawing.Size(41, 19);
+            this.rdo_nk_sumi.TabIndex = 211;
+            this.rdo_nk_sumi.Text = "済";
+            this.rdo_nk_sumi.UseVisualStyleBackColor = true;
+            this.rdo_nk_sumi.CheckedChanged += new System.EventHandler(this.rdo_nk_all_CheckedChanged);
+            // 
+            // rdo_nk_mi
+            // 
+            this.rdo_nk_mi.AutoSize = true;
+            this.rdo_nk_mi.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rdo_nk_mi.Location = new System.Drawing.Point(75, 15);
+            this.rdo_nk_mi.Name = "rdo_nk_mi";
+            this.rdo_nk_mi.Size = new System.Drawing.Size(41, 19);
+            this.rdo_nk_mi.TabIndex = 210;
+            this.rdo_nk_mi.Text = "未";
+            this.rdo_nk_mi.UseVisualStyleBackColor = true;
+            this.rdo_nk_mi.CheckedChanged += new System.EventHandler(this.rdo_nk_all_CheckedChanged);
+            // 
+            // rdo_nk_all
+            // 
+            this.rdo_nk_all.AutoSize = true;
+            this.rdo_nk_all.Checked = true;
+            this.rdo_nk_all.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rdo_nk_all.Location = new System.Drawing.Point(10, 15);
+            this.rdo_nk_all.Name = "rdo_nk_all";
+            this.rdo_nk_all.Size = new System.Drawing.Size(57, 19);
+            this.rdo_nk_all.TabIndex = 200;
+            this.rdo_nk_all.TabStop = true;
+            this.rdo_nk_all.Text = "全て";
+            this.rdo_nk_all.UseVisualStyleBackColor = true;
+            this.rdo_nk_all.CheckedChanged += new System.EventHandler(this.rdo_nk_all_CheckedChanged);
+            // 
             // BASV0412
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
@@ -2944,6 +3000,8 @@ namespace torrelio
             this.groupBox1.PerformLayout();
             this.grp_jucyu.ResumeLayout(false);
             this.grp_jucyu.PerformLayout();
+            this.nk_cond_panel.ResumeLayout(false);
+            this.nk_cond_panel.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -3046,5 +3104,9 @@ namespace torrelio
         private System.Windows.Forms.RadioButton rdo_jucyu_mi;
         private Common.BaseControl.BaseLabel hosoku3_label;
         private Common.BaseControl.BaseTextBox hosoku3;
+        private System.Windows.Forms.GroupBox nk_cond_panel;
+        private System.Windows.Forms.RadioButton rdo_nk_sumi;
+        private System.Windows.Forms.RadioButton rdo_nk_mi;
+        private System.Windows.Forms.RadioButton rdo_nk_all;
     }
 }

@@ -97,6 +97,25 @@ namespace tests
         }
 
         [Fact]
+        public void The_payment_radios_list_the_unpaid_or_the_paid_quotes_and_uk_only_hides_them()
+        {
+            BASV0412 f = Open();
+            ((RadioButton)f.Field("rdo_nk_mi")).Checked = true;
+            Assert.Equal(new[] { "6001" }, f.Grid().Column("mitsumori_no"));
+            ((RadioButton)f.Field("rdo_nk_sumi")).Checked = true;
+            Assert.Equal(new[] { "6002" }, f.Grid().Column("mitsumori_no"));
+            ((RadioButton)f.Field("rdo_nk_all")).Checked = true;
+            Assert.Equal(new[] { "6001", "6002" }, f.Grid().Column("mitsumori_no"));
+            Assert.True(f.Field("nk_cond_panel").Visible);
+            f.Close();
+
+            Db.Option("uk-only", "1");
+            f = Open();
+            Assert.False(f.Field("nk_cond_panel").Visible);
+            f.Close();
+        }
+
+        [Fact]
         public void Keyword_and_multi_word_product_conditions_filter_the_quotes()
         {
             Db.Option("sp-v0412-1", "1");
