@@ -181,10 +181,10 @@ namespace torrelio
             // 
             // splitContainer1
             // 
-            this.splitContainer1.Panel1.Controls.Add(this.nk_cond_panel);
             this.splitContainer1.Panel1.Controls.Add(this.hosoku3_label);
             this.splitContainer1.Panel1.Controls.Add(this.hosoku3);
             this.splitContainer1.Panel1.Controls.Add(this.grp_jucyu);
+            this.splitContainer1.Panel1.Controls.Add(this.nk_cond_panel);
             this.splitContainer1.Panel1.Controls.Add(this.btn_sir);
             this.splitContainer1.Panel1.Controls.Add(this.baseLabel22);
             this.splitContainer1.Panel1.Controls.Add(this.sir_nm);
