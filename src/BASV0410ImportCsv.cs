@@ -145,10 +145,9 @@ namespace torrelio
                 if (procLineNo <= CONST_SKIP_LINE) return true;
 
                 string line = (string)objLine;
-                // This is a plain comma split with no quote handling. A quoted field that contains
-                // a comma shifts every later column, and the fixed indices then read the wrong
-                // values.
-                string[] lineItem = line.Split(CONST_SEP_CHAR.ToCharArray());
+                // A field in double quotes keeps its commas, so the fixed indices read the right
+                // columns.
+                string[] lineItem = ImportUtil.splitCsvLine(line, CONST_SEP_CHAR);
 
                 parseCnt++;
 

@@ -812,6 +812,7 @@ namespace torrelio {
 
                 outputReportExec(reportId, true, _param, false);
             } catch {
+                throw;
             }
         }
 
@@ -837,7 +838,7 @@ namespace torrelio {
                 }
 
                 DateTime nowDate = DateTime.Now;
-                string outputTime = nowDate.ToString("yyyyMMddhhmmss");
+                string outputTime = nowDate.ToString("yyyyMMddHHmmss");
                 string csvFile = FileUtil.getCsvFilename("", outputTime);
 
                 // An unknown mode leaves cols and the header empty.
@@ -891,6 +892,7 @@ namespace torrelio {
 
                 outputCsvScript(csvFile, "output_deliv_csv", cols, true, csvHead, true);
             } catch {
+                throw;
             }
 
         }

@@ -157,6 +157,10 @@ namespace tests
                 Assert.Equal(new[] { "QUE_0011" }, m.Messages);
             }
             Assert.False(Directory.Exists(outDir));
+
+            File.WriteAllText(outDir, "");
+            Assert.Equal(new[] { "QUE_0011", f.Text }, f.PressAnswering("btnF03"));
+            File.Delete(outDir);
             f.Close();
         }
 
@@ -175,6 +179,11 @@ namespace tests
             Assert.StartsWith("T001,", lines[3]);
             Assert.Contains(",ボルト,ナット,", lines[3]);
             Assert.Contains(",1001,T001,", lines[3]);
+            using (Modal m = Modal.File(Path.Combine(dir, "missing", "deliv.csv")))
+            {
+                f.Press("button1");
+                Assert.Equal(new[] { f.Text }, m.Messages);
+            }
 
             f.Field("den_no").Text = "9999";
             f.Press("btnF05");
@@ -218,7 +227,8 @@ namespace tests
             Db.Option("imp-v0410", "1");
             Db.Option("K-set-mod", "1");
             BASV0410 f = Searched();
-            using (Modal m = Modal.File(Csv("header", Line("2001", "1", "3", "100", "300"), Line("2001", "2", "2", "50", "100"))))
+            string quotedName = Line("2001", "2", "2", "50", "100").Replace("ワッシャー", "\"ワッシャー, 大\"");
+            using (Modal m = Modal.File(Csv("header", Line("2001", "1", "3", "100", "300"), quotedName)))
             {
                 f.Press("btnSF01");
                 Assert.Equal(new[] { "HMSVCOMN_01" }, m.Messages);
@@ -226,6 +236,7 @@ namespace tests
             f.Press("btnF05");
             Assert.Equal("2001,1003", string.Join(",", f.Grid().Column("den_no").Where(d => d == "2001" || d == "1003")));
             Assert.Equal("400:440", Db.Exec("select zeinuki_gaku || ':' || zeikomi_gaku from t_uriage where den_no = 2001"));
+            Assert.Equal("ワッシャー, 大:2.00:個", Db.Exec("select hin_nm || ':' || suryo || ':' || tani from t_uriage_mei where den_no = 2001 and row_no = 2"));
             Assert.Equal("00000077", Db.Exec("select min(hin_cd) from t_uriage_mei where den_no = 2001"));
 
             using (Modal m = Modal.File(Csv("header", Line("2002", "1", "1", "10", "10"), Line("2002", "2", "abc", "10", "10"))))
@@ -244,12 +255,13 @@ namespace tests
         {
             Db.Option("imp-v0410", "M");
             BASV0410 f = Searched();
-            using (Modal m = Modal.File(Csv("header", Line("3001", "1", "4", "25", "100"))))
+            using (Modal m = Modal.File(Csv("header", Line("3001", "1", "4", "25", "100").Replace("大阪工業", "\"大阪工業, 本社\""))))
+            using (new Modal(w => { if (!(w is BASV9951)) return false; w.Close(); return true; }))
             {
                 f.Press("btnSF01");
                 Assert.Equal(new[] { "HMSVCOMN_01" }, m.Messages);
             }
-            Assert.Equal(100m, Db.Exec("select zeinuki_gaku from t_uriage where den_no = 3001"));
+            Assert.Equal("100:大阪工業, 本社", Db.Exec("select zeinuki_gaku || ':' || tok_nm from t_uriage where den_no = 3001"));
 
             string errors = null;
             using (Modal.File(Csv("header", Line("3002", "1", "x", "1", "1"))))

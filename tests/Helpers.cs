@@ -182,6 +182,7 @@ namespace tests
         {
             string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-output");
             if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true);
+            if (System.IO.File.Exists(dir)) System.IO.File.Delete(dir);
             return dir;
         }
 

@@ -137,6 +137,17 @@ namespace torrelio
             }
         }
 
+        /// <summary>One CSV line split at sep; a field in double quotes keeps its separators, "" in it is one quote.</summary>
+        public static string[] splitCsvLine(string line, string sep)
+        {
+            using (Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(new StringReader(line)))
+            {
+                parser.SetDelimiters(sep);
+                parser.HasFieldsEnclosedInQuotes = true;
+                return parser.ReadFields() ?? new string[] { "" };
+            }
+        }
+
         /// <summary>
         /// The standard importer: the CSV files (Shift_JIS, a header line) of one kind go line by
         /// line, columns bound as c0, c1, ..., through the scripts Sql/IMPORT/KIND_begin, KIND_line
@@ -157,7 +168,7 @@ namespace torrelio
                     string[] lines = File.ReadAllLines(file, Encoding.GetEncoding("shift_jis"));
                     for (int i = 1; i < lines.Length; i++)
                     {
-                        string[] items = lines[i].Split(',');
+                        string[] items = splitCsvLine(lines[i], ",");
                         for (int c = 0; c < 64; c++) session["c" + c] = c < items.Length ? items[c].Trim() : "";
                         try
                         {
