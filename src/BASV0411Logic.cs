@@ -28,6 +28,9 @@ namespace torrelio
 
         private bool updTankaMode = false;
 
+        /// <summary> 得意先名・品名の列幅の調整を済ませたか（調整は画面ごとに一度） </summary>
+        private bool listWidthSet = false;
+
         /// <summary>
         /// コンストラクタ
         /// </summary>
@@ -97,12 +100,13 @@ namespace torrelio
 
             // 得意先名の幅を調整
             BaseGrid grid = (BaseGrid)base.thisForm.getControl("grdList");
-            // The tok_nm column is narrowed here and again by 90 in doSearch whenever the
-            // order-unit radio is checked, and widened by 90 otherwise; settingList also narrows
-            // it by 50 when not in credit-only mode. Each narrowing stops at the narrowest width a
-            // column allows. These adjustments are cumulative, so each repeated call shifts the
-            // width further rather than setting it to a fixed value.
-            grid.Columns["tok_nm"].Width = Math.Max(grid.Columns["tok_nm"].MinimumWidth, grid.Columns["tok_nm"].Width - 90);
+            // The tok_nm column is narrowed here for the order-unit view, and settingList narrows
+            // it by 50 when not in credit-only mode; each only on the first call, so F6 and every
+            // later load keep the width. doSearch narrows it by 90 when the order-unit radio is
+            // checked and widens it by 90 otherwise. Each narrowing stops at the narrowest width a
+            // column allows.
+            if (!listWidthSet) grid.Columns["tok_nm"].Width = Math.Max(grid.Columns["tok_nm"].MinimumWidth, grid.Columns["tok_nm"].Width - 90);
+            listWidthSet = true;
 
         }
 
@@ -300,7 +304,7 @@ namespace torrelio
             if (!kakeOnly)
             {
                 BaseGrid grid = (BaseGrid)base.thisForm.getControl("grdList");
-                grid.Columns["tok_nm"].Width = Math.Max(grid.Columns["tok_nm"].MinimumWidth, grid.Columns["tok_nm"].Width - 50);
+                if (!listWidthSet) grid.Columns["tok_nm"].Width = Math.Max(grid.Columns["tok_nm"].MinimumWidth, grid.Columns["tok_nm"].Width - 50);
 
             }
             else
@@ -313,7 +317,7 @@ namespace torrelio
                 base.setListColVisible("grdList", new string[] { "jucyu_no" }, false, false);
 
                 BaseGrid grid = (BaseGrid)base.thisForm.getControl("grdList");
-                grid.Columns["hin_nm"].Width += 80;
+                if (!listWidthSet) grid.Columns["hin_nm"].Width += 80;
             }
 
             // 個別売上グループ
@@ -333,6 +337,7 @@ namespace torrelio
             base.setFieldVisible("btnF10", !seisanGrp);
 
             // 受注単価編集グループ
+            updTankaMode = "1".Equals(CodeUtil.getName("99", "utnk-v0450"));
             base.setGroupVisible("utnk", updTankaMode && !seisanGrp);
 
             base.setListColVisible("grdList",
@@ -362,11 +367,6 @@ namespace torrelio
 
 
             #region 受注単価編集
-            // updTankaMode is assigned only after the utnk group visibility has been set above. On
-            // the first call that visibility therefore uses the initial false value, and the new
-            // setting takes effect from the next call.
-            updTankaMode = "1".Equals(CodeUtil.getName("99", "utnk-v0450"));
-
             base.setFieldString("chk_upd_tanka", "0");
             base.setListColVisible("grdList", new string[] { "upd_tanka" }, false, false);
 
@@ -666,14 +666,14 @@ namespace torrelio
             }
             finally
             {
-                // Setting these locals to null does not release anything. XLWorkbook is not
-                // disposed here.
+                // The workbook is disposed here, on every way out, so its resources are released.
                 if (sheet != null)
                 {
                     sheet = null;
                 }
                 if (workbook != null)
                 {
+                    workbook.Dispose();
                     workbook = null;
                 }
             }
@@ -698,9 +698,8 @@ namespace torrelio
                 #endregion
 
                 DateTime d = DateTime.Now;
-                // "hh" is the 12-hour clock, so 1 a.m. and 1 p.m. in the same minute and second
-                // give the same file name.
-                string tmpTime = d.ToString("yyyyMMddhhmmss");
+                // "HH" is the 24-hour clock, so 1 a.m. and 1 p.m. give different file names.
+                string tmpTime = d.ToString("yyyyMMddHHmmss");
 
                 // 出力ファイル名の作成
                 string outputFilename = FileUtil.getCsvFilename("", "売上明細" + tmpTime);
@@ -802,12 +801,13 @@ namespace torrelio
                        + "税抜金額,"
                        + "内税金額";
 
-                // Any exception from the CSV output is caught and ignored below, so a failed
-                // export shows no message.
+                // An exception from the CSV output is passed on below, so a failed export shows
+                // its message.
                 this.outputCsvScript(outputFilename, "load_grdList", colEngName, true, headerData, true);
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -1012,7 +1012,7 @@ namespace torrelio
                 base.cursorWait(base.thisForm);
 
                 // 選択チェックボックスが一つもチェックされていない場合
-                ArrayList checkList = base.getListFieldCheckedValues("grdList", new string[] { "group_no" });
+                ArrayList checkList = base.getListFieldCheckedValues("grdList", new string[] { "group_no", "tok_nm", "den_no" });
                 if (!(checkList.Count >= 1))
                 {
                     MessageUtil.showMessage("HMSVCOMN_17");
@@ -1067,9 +1067,9 @@ namespace torrelio
                                                 + "_"
                                                 + base.getNowDate().Insert(6, "-").Insert(4, "-")
                                                 + "_"
-                                                + base.getFieldString("tok_nm")
+                                                + base.getNullString(tb["tok_nm"])
                                                 + "_"
-                                                + base.getFieldString("den_no")
+                                                + base.getNullString(tb["den_no"])
                                                 + ".xlsx";
                                 }
                                 else

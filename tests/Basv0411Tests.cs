@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using torrelio;
@@ -106,9 +107,10 @@ namespace tests
         }
 
         [Fact]
-        public void Five_switches_between_the_views_and_F6_run_without_an_error()
+        public void Five_switches_between_the_views_F5_and_F6_run_without_an_error_and_keep_the_customer_width()
         {
             BASV0411 f = Open();
+            int width = f.Grid().Columns["tok_nm"].Width;
             using (Modal m = Modal.Answer())
             {
                 for (int i = 0; i < 5; i++)
@@ -116,13 +118,16 @@ namespace tests
                     f.rdo_uriage.Checked = true;
                     Application.DoEvents();
                     Assert.Equal(new[] { "5003", "10" }, f.Grid().Column("group_no"));
+                    Assert.Equal(width + 90, f.Grid().Columns["tok_nm"].Width);
                     f.rdo_jyucyu.Checked = true;
                     Application.DoEvents();
                     Assert.Equal(4, f.Grid().RowCount);
                 }
+                f.Press("btnF05");
                 f.Press("btnF06");
                 Assert.Empty(m.Texts);
             }
+            Assert.Equal(width, f.Grid().Columns["tok_nm"].Width);
             f.Close();
         }
 
@@ -247,13 +252,13 @@ namespace tests
             f.Field("report_kind").Text = "納品書・請求書";
             Assert.Equal(new[] { "HMSVCOMN_17" }, f.PressAnswering("btnF02"));
             Tick(f, "group_no", "10");
+            Tick(f, "group_no", "5003");
             Assert.Equal(new[] { "HMSVCOMN_11" }, f.PressAnswering("btnF02"));
             string day = DateTime.Now.ToString("yyyy-MM-dd");
-            string[] files = Directory.GetFiles(outDir).Select(Path.GetFileName).OrderBy(n => n).ToArray();
-            Assert.Equal(2, files.Length);
-            Assert.Matches("^納品書_" + day + "[0-9]{6}__\\.xlsx$", files[0]);
-            Assert.Matches("^請求書_" + day + "[0-9]{6}__\\.xlsx$", files[1]);
-            string[] report = File.ReadAllLines(Path.Combine(outDir, files[1]));
+            string[] files = Directory.GetFiles(outDir).Select(Path.GetFileName).ToArray();
+            Assert.Equal(new[] { "納品書_大阪工業_5003.xlsx", "納品書_東京商事_5001.xlsx", "請求書_大阪工業_5003.xlsx", "請求書_東京商事_5001.xlsx" },
+                files.Select(n => Regex.Replace(n, "_" + day + "[0-9]{6}_", "_")).OrderBy(n => n, StringComparer.Ordinal));
+            string[] report = File.ReadAllLines(Path.Combine(outDir, files.Single(n => n.StartsWith("請求書") && n.EndsWith("_5001.xlsx"))));
             Assert.Equal("BASR0412", report[0]);
             Assert.Equal("納品書・請求書", report[6]);
             Assert.Equal("10", report[11]);
