@@ -163,9 +163,9 @@ namespace torrelio{
             // Default width of the date range; for example, with today 20240110 and 7 days the
             // range starts seven days earlier.
             int days = 7;
-            // When the setting is missing or not an integer, TryParse leaves days at 0, so the
-            // start date equals the end date rather than falling back to 7.
-            int.TryParse(CodeUtil.getName("90", "v0412-ymds"), out days);
+            // When the setting is missing or not an integer, days stays at 7.
+            int setting;
+            if (int.TryParse(CodeUtil.getName("90", "v0412-ymds"), out setting)) days = setting;
             setFieldString("syori_ymd_to", toYmd);
             setFieldString("syori_ymd_fr", getAddDate(toYmd, -days));
 
@@ -577,7 +577,9 @@ namespace torrelio{
                 // The session id is passed so that the report reads only this session's work rows.
                 exec_para.Add(getSessionString("s_id"));
                 outputReportExec(reportForm, true, exec_para, false);
-            }catch{}
+            }catch{
+                throw;
+            }
         }
 
         /// <summary>
@@ -644,6 +646,7 @@ namespace torrelio{
                 outputCsvScript(fileName, "output_deliv_csv", output_col, true, output_header, true);
 
             } catch {
+                throw;
             }
         }
 
