@@ -29,6 +29,7 @@ namespace torrelio{
         //hsk3FlgをLogic変数に格納
         private bool hsk3Flg = false; //補足3
 // 20151224 Add End
+        private bool listWidthSet = false; //列幅調整済み（調整は画面ごとに一度）
 
         public BASV0412Logic(BaseSearchForm _thisForm):base(_thisForm){
 		}
@@ -207,11 +208,11 @@ namespace torrelio{
 // 20151218 Add Start
             //補足３表示制御
             setGroupVisible("hosoku3",hsk3Flg);
-            // Width changes here are relative, so each run of init narrows the column by another
-            // 70.
+            // Width changes here are relative, so they are made on the first run of init only and
+            // F6 keeps the width.
             if (hsk3Flg) {
                 //品名の列幅設定
-                gridControl.Columns["hin_nm"].Width -= 70;
+                if (!listWidthSet) gridControl.Columns["hin_nm"].Width -= 70;
                 ((BaseForm)thisForm).getControl("hin_nm").Width = 285;
 
                 //詳細表示の補足３のタイトルを設定
@@ -232,6 +233,7 @@ namespace torrelio{
 
             //2014.09.19 グリッド明細設定するメソッドを呼び出す
             settingList();
+            listWidthSet = true;
 		}
 
         //2012.06.10 ADD START
@@ -331,7 +333,8 @@ namespace torrelio{
 
             BaseGrid gridControl = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
             // Saved column sizes are loaded before the relative width changes below, so those
-            // changes apply on top of the stored widths.
+            // changes apply on top of the stored widths; they are made on the first call only, so
+            // each later load keeps the width.
             gridControl.loadColSize();
 
             // 見積単位表示の場合
@@ -394,12 +397,12 @@ namespace torrelio{
                         if ("1".Equals(CodeUtil.getName("99", "etan-v0412"))) {
                             setListColVisible("grdList", new string[] { "eigyou_tan_nm" }, true, false);
                             //'2013.10.10 XL-39 ↓
-                            gridControl.Columns["tok_nm"].Width -= 25;
+                            if (!listWidthSet) gridControl.Columns["tok_nm"].Width -= 25;
                             //'2013.10.10 XL-39 ↑
                         } else { //OFF
                             setListColVisible("grdList", new string[] { "sekkei_tan_nm", "eigyou_tan_nm" }, false, false);
                             //'2013.10.10 XL-39 ↓
-                            gridControl.Columns["tok_nm"].Width += 35;
+                            if (!listWidthSet) gridControl.Columns["tok_nm"].Width += 35;
                             //'2013.10.10 XL-39 ↑
                         }
                     }

@@ -97,6 +97,26 @@ namespace tests
         }
 
         [Fact]
+        public void F5_and_F6_under_the_status_and_supplement_options_keep_the_column_widths_of_a_new_user()
+        {
+            Db.Option("prc-v0412", "1");
+            Db.Option("etan-v0412", "1");
+            Db.Option("hsk3-v0412", "1");
+            string saved = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "torrelio", "colsize-BASV0412-grdList.txt");
+            if (File.Exists(saved)) File.Delete(saved);
+            BASV0412 f = Open();
+            int[] widths = { f.Grid().Columns["tok_nm"].Width, f.Grid().Columns["hin_nm"].Width };
+            using (Modal m = Modal.Answer())
+            {
+                for (int i = 0; i < 10; i++) f.Press("btnF05");
+                for (int i = 0; i < 3; i++) f.Press("btnF06");
+                Assert.Empty(m.Texts);
+            }
+            Assert.Equal(widths, new[] { f.Grid().Columns["tok_nm"].Width, f.Grid().Columns["hin_nm"].Width });
+            f.Close();
+        }
+
+        [Fact]
         public void The_payment_radios_list_the_unpaid_or_the_paid_quotes_and_uk_only_hides_them()
         {
             BASV0412 f = Open();
