@@ -33,6 +33,11 @@ namespace torrelio {
         private bool seisanGrp = false;
 
         /// <summary>
+        /// 一覧の列幅（initCustom の初回開始時）
+        /// </summary>
+        private int[] startWidths = null;
+
+        /// <summary>
         /// 売上一覧見出し検索画面のインスタンスを生成します。
         /// </summary>
         /// <param name="_thisForm">対象フォーム</param>
@@ -113,6 +118,13 @@ namespace torrelio {
             // takes its width from tok_nm, and each one that is hidden gives width back, so the
             // total grid width stays roughly constant.
             BaseGrid grd = (BaseGrid)getControl("grdList");
+            // F6 runs this method again, so the widths first go back to where its first run began
+            // and the changes below do not add up.
+            if (startWidths == null) {
+                startWidths = new int[grd.Columns.Count];
+                for (int i = 0; i < startWidths.Length; i++) startWidths[i] = grd.Columns[i].Width;
+            }
+            for (int i = 0; i < startWidths.Length; i++) grd.Columns[i].Width = startWidths[i];
 
             //分割タイトル表示設定
             setGroupVisible("tsudo", !okOnly);

@@ -45,9 +45,11 @@ namespace tests
         }
 
         [Fact]
-        public void Search_lists_the_matching_sales_with_count_totals_and_row_colours()
+        public void Search_lists_the_matching_sales_with_count_totals_and_row_colours_and_F6_keeps_the_widths()
         {
+            Db.Option("jnov-v0410", "1");
             BASV0410 f = Open();
+            int width = f.Grid().Columns["tok_nm"].Width;
             f.Field("syori_ymd_fr").Text = "2026/12/02";
             f.Press("btnF05");
 
@@ -61,7 +63,9 @@ namespace tests
             Assert.Equal(GlobalInf.getSystemColor("gray"), grid.Rows[1].DefaultCellStyle.BackColor);
 
             f.Press("btnF06");
+            f.Press("btnF06");
             Assert.Equal("", f.Field("syori_ymd_fr").Text);
+            Assert.Equal(width, f.Grid().Columns["tok_nm"].Width);
             f.Press("btnF12");
             Assert.False(f.Visible);
         }
