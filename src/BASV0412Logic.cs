@@ -29,7 +29,7 @@ namespace torrelio{
         //hsk3FlgをLogic変数に格納
         private bool hsk3Flg = false; //補足3
 // 20151224 Add End
-        private bool listWidthSet = false; //列幅調整済み（調整は画面ごとに一度）
+        private bool listWidthSet = false; //列幅・ラベル位置の調整済み（調整は画面ごとに一度）
 
         public BASV0412Logic(BaseSearchForm _thisForm):base(_thisForm){
 		}
@@ -183,7 +183,7 @@ namespace torrelio{
                     }
                 } else {
                     // ラベル位置調整
-                    ((BaseLabel)((BaseForm)thisForm).getControl("baseLabel6")).Left += 485;
+                    if (!listWidthSet) ((BaseLabel)((BaseForm)thisForm).getControl("baseLabel6")).Left += 485;
                 }
             }
 

@@ -97,7 +97,7 @@ namespace tests
         }
 
         [Fact]
-        public void F5_and_F6_under_the_status_and_supplement_options_keep_the_column_widths_of_a_new_user()
+        public void F5_and_F6_under_the_status_and_supplement_options_keep_the_layout_of_a_new_user()
         {
             Db.Option("prc-v0412", "1");
             Db.Option("etan-v0412", "1");
@@ -105,14 +105,14 @@ namespace tests
             string saved = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "torrelio", "colsize-BASV0412-grdList.txt");
             if (File.Exists(saved)) File.Delete(saved);
             BASV0412 f = Open();
-            int[] widths = { f.Grid().Columns["tok_nm"].Width, f.Grid().Columns["hin_nm"].Width };
+            int[] layout = { f.Grid().Columns["tok_nm"].Width, f.Grid().Columns["hin_nm"].Width, f.Field("baseLabel6").Left };
             using (Modal m = Modal.Answer())
             {
                 for (int i = 0; i < 10; i++) f.Press("btnF05");
                 for (int i = 0; i < 3; i++) f.Press("btnF06");
                 Assert.Empty(m.Texts);
             }
-            Assert.Equal(widths, new[] { f.Grid().Columns["tok_nm"].Width, f.Grid().Columns["hin_nm"].Width });
+            Assert.Equal(layout, new[] { f.Grid().Columns["tok_nm"].Width, f.Grid().Columns["hin_nm"].Width, f.Field("baseLabel6").Left });
             f.Close();
         }
 
