@@ -110,7 +110,6 @@ namespace torrelio {
             bool eigvis = "1".Equals(CodeUtil.getName("99", "uri-eig"));
             bool denvis = "1".Equals(CodeUtil.getName("99", "uri-denkbn"));
 
-            bool prc_sollist = true;
             bool inkomiflg = "1".Equals(CodeUtil.getName("99", "viym-v0410"));
             bool injucynovis = "1".Equals(CodeUtil.getName("99", "tkcd-v0410"));
 
@@ -188,20 +187,20 @@ namespace torrelio {
             setGroupVisible("tcat", tcatvis);
 
             if (tcatvis) {
-                int idea= 120;
-                string eigOptVal = CodeUtil.getValue("99", "tcat-v0410", "koumoku2");
+                int width = 120;
+                string widthSetting = CodeUtil.getValue("99", "tcat-v0410", "koumoku2");
 
-                if (!string.IsNullOrEmpty(eigOptVal)) {
-                    // A non-numeric koumoku2 makes TryParse set idea to 0. For example, "150"
+                if (!string.IsNullOrEmpty(widthSetting)) {
+                    // A non-numeric koumoku2 makes TryParse set width to 0. For example, "150"
                     // makes cat_nm 150 wide and takes 150 from tok_nm, while an empty value keeps
                     // the designer width of cat_nm and still takes the default 120.
-                    int.TryParse(eigOptVal, out idea);
-                    grd.Columns["cat_nm"].Width = idea;
+                    int.TryParse(widthSetting, out width);
+                    grd.Columns["cat_nm"].Width = width;
                 }
 
                 // This runs even when koumoku2 is empty, so tok_nm always pays for the category
                 // column.
-                grd.Columns["tok_nm"].Width -= idea;
+                grd.Columns["tok_nm"].Width -= width;
                 ((TextBox)getControl("tok_nm")).Width = 150;
 
             } else {
@@ -294,22 +293,22 @@ namespace torrelio {
                     setListColVisible("grdList", new string[] { "payment_term", "seikyu_md", "nyukin_md", "henpin_flg", "biko2" }, !juhaSync, false);
 
                 } else {
-                    int idea= 230;
-                    string eigOptVal = CodeUtil.getValue("99", "nnyu-v0410", "koumoku2");
+                    int width = 230;
+                    string widthSetting = CodeUtil.getValue("99", "nnyu-v0410", "koumoku2");
 
-                    if (!string.IsNullOrEmpty(eigOptVal)) {
-                        // As above, a value that does not parse leaves idea at 0.
-                        int.TryParse(eigOptVal, out idea);
-                        grd.Columns["nonyu_nm"].Width = idea;
+                    if (!string.IsNullOrEmpty(widthSetting)) {
+                        // As above, a value that does not parse leaves width at 0.
+                        int.TryParse(widthSetting, out width);
+                        grd.Columns["nonyu_nm"].Width = width;
                     }
 
                     // When payment_term is hidden, tok_nm gives up the whole width. Otherwise 130
-                    // of it comes from payment_term. For example, with idea 230, tok_nm loses 100
+                    // of it comes from payment_term. For example, with width 230, tok_nm loses 100
                     // and payment_term loses 130.
                     if (npayvis) {
-                        grd.Columns["tok_nm"].Width -= idea;
+                        grd.Columns["tok_nm"].Width -= width;
                     } else {
-                        grd.Columns["tok_nm"].Width -= (idea - 130);
+                        grd.Columns["tok_nm"].Width -= (width - 130);
                         grd.Columns["payment_term"].Width -= 130;
                     }
                     setListColVisible("grdList", new string[] { "nonyu_nm" }, true, false);
@@ -413,13 +412,13 @@ namespace torrelio {
                 // example, with a designer width of 150 and koumoku2 "115", prc_sts_nm becomes 115
                 // and tok_nm grows by 35.
                 int prcw = grd.Columns["prc_sts_nm"].Width;
-                int idea= 115;
-                string eigOptVal = CodeUtil.getValue("99", "prc-v0410", "koumoku2");
+                int width = 115;
+                string widthSetting = CodeUtil.getValue("99", "prc-v0410", "koumoku2");
 
-                if (!string.IsNullOrEmpty(eigOptVal)) {
-                    int.TryParse(eigOptVal, out idea);
-                    grd.Columns["prc_sts_nm"].Width = idea;
-                    grd.Columns["tok_nm"].Width += (prcw - idea);
+                if (!string.IsNullOrEmpty(widthSetting)) {
+                    int.TryParse(widthSetting, out width);
+                    grd.Columns["prc_sts_nm"].Width = width;
+                    grd.Columns["tok_nm"].Width += (prcw - width);
                 }
 
             }
@@ -444,10 +443,7 @@ namespace torrelio {
                 setListColVisible("grdList", new string[] { "gaika_nm", "gaika_gaku", "gaika_rate" }, false, false);
             }
 
-            // prc_sollist is always true, so the top pane is always set to 130.
-            if (prc_sollist) {
-                ((SplitContainer)getControl("splitContainer1")).SplitterDistance = 130;
-            }
+            ((SplitContainer)getControl("splitContainer1")).SplitterDistance = 130;
 
             //得意先コード表示
             if (injucynovis) {
@@ -570,9 +566,7 @@ namespace torrelio {
                 return;
             }
 
-            string[] arrKeyVal = { "den_no", "syori_ymd", "henpin_flg", "prc_sts", "prc_sts_nm","tok_cd", "tok_nm", "zeinuki_gaku", "zeikomi_gaku", "syukka_flg",
-                                   "seikyu_md", "nyukin_md", "payment_term", "biko1", "biko2", "seikyu_flg", "keshi_flg" ,"furikikan_s", "hacyu_no", "sir_nm", "nonyu_nm"};
-            Color cyc = GlobalInf.getSystemColor("cyan");
+            Color cyan = GlobalInf.getSystemColor("cyan");
             Color gray = GlobalInf.getSystemColor("gray");
 
             foreach (DataGridViewRow row in grd.Rows) {
@@ -591,8 +585,8 @@ namespace torrelio {
                     grd.setBackColor(row, "den_no", gray);
 
                 } else if ("1".Equals(grd.getCellString(row.Cells["seikyu_flg"].Value))) {
-                    row.DefaultCellStyle.BackColor = cyc;
-                    grd.setBackColor(row, "den_no", cyc);
+                    row.DefaultCellStyle.BackColor = cyan;
+                    grd.setBackColor(row, "den_no", cyan);
 
                 }
 
@@ -629,7 +623,6 @@ namespace torrelio {
         public void doNyukin() {
             string keyFieldId = getKeyFieldId();
             string gid = getListFieldSelectedValue("grdList", new string[] { keyFieldId });
-            string fri;
             if (string.IsNullOrEmpty(gid)) {
                 return;
             }
@@ -648,8 +641,8 @@ namespace torrelio {
             // With sp-v0410-2, a sale whose tori_kbn is "1" needs an extra confirmation before
             // payment entry.
             if ("1".Equals(CodeUtil.getName("99", "sp-v0410-2"))) {
-                fri = getListFieldSelectedValue("grdList", new string[] { "tori_kbn" });
-                if ("1" == fri) {
+                string toriKbn = getListFieldSelectedValue("grdList", new string[] { "tori_kbn" });
+                if ("1" == toriKbn) {
                     if(MessageUtil.showMessage("BASV0410_03") != DialogResult.OK) {
                         return;
                     }
@@ -966,10 +959,10 @@ namespace torrelio {
             string dispatchChar = CodeUtil.getName("99", "imp-v0410");
             string selectMode = CodeUtil.getValue("99", "imp-v0410","koumoku2");
             string filename = "";
-            string fine_name = SystemUtil.loadLocalStorageValue(this, "imp-init-v0410", "koumoku1");
+            string initDir = SystemUtil.loadLocalStorageValue(this, "imp-init-v0410", "koumoku1");
 
             if ("dir".Equals(selectMode)) {
-                filename = ImportUtil.getOpenDirDialog(thisForm, fine_name);
+                filename = ImportUtil.getOpenDirDialog(thisForm, initDir);
             } else {
                 filename = ImportUtil.getOpenCsvFileDialog();
             }
