@@ -10,16 +10,16 @@ namespace torrelio
 {
     abstract public class BASV0410Util 
     {
-        public static void showModal(string id, string hin_cd) 
+        public static void showModal(string id, string searchCd) 
         {
-            showModal(id, hin_cd, "");
+            showModal(id, searchCd, "");
         }
 
         /// <summary>
         /// Runs the chosen screen as the main form of a new message loop; this call blocks until
         /// that form closes. extFlg is not read here.
         /// </summary>
-        public static void showAppLoop(string id, string hin_cd, string extFlg)
+        public static void showAppLoop(string id, string searchCd, string extFlg)
         {
             ViewListForm f = null;
 
@@ -41,15 +41,16 @@ namespace torrelio
                 f.SelectMode = false;
             }
             Hashtable htuserData = new Hashtable();
-            // The item code is handed over as the screen's preset search value.
-            htuserData.Add("search_cd", hin_cd);
+            // The search code is handed over as the screen's preset search value, which fills its
+            // key field.
+            htuserData.Add("search_cd", searchCd);
             f.initValues = htuserData;
 
             ApplicationContext appContext = new ApplicationContext();
             appContext.MainForm = f;
             Application.Run(appContext);
         }
-        public static void showModal(string id, string hin_cd, string extFlg)
+        public static void showModal(string id, string searchCd, string extFlg)
         {
             ViewListForm f = null;
 
@@ -68,7 +69,7 @@ namespace torrelio
             // Unlike showAppLoop, both screens get non-selection mode here.
             f.SelectMode = false;
             Hashtable htuserData = new Hashtable();
-            htuserData.Add("search_cd", hin_cd);
+            htuserData.Add("search_cd", searchCd);
             f.initValues = htuserData;
             f.ShowDialog();
         }
