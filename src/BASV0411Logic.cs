@@ -228,9 +228,7 @@ namespace torrelio
 
         public void doSearch()
         {
-            bool chk;
-            chk = ((BASV0411)base.thisForm).rdo_jyucyu.Checked;
-            if (chk)
+            if (((BASV0411)base.thisForm).rdo_jyucyu.Checked)
             {
                 BaseGrid grid = (BaseGrid)base.thisForm.getControl("grdList");
                 // Width changes are relative to the current width, so running the search twice
@@ -556,8 +554,8 @@ namespace torrelio
         private bool doExport(string outputFilename)
         {
             bool blnRet = false;
-            var workbook = (XLWorkbook)null;
-            var sheet = (IXLWorksheet)null;
+            XLWorkbook workbook = null;
+            IXLWorksheet sheet = null;
 
             int rowNo;
             double syoukeiValue, wValue;
@@ -958,8 +956,8 @@ namespace torrelio
                     }
                 }
 
-                // searchNoCheck reloads the list after deleting. Presumably this skips the
-                // validation done by search, but its code is not shown.
+                // searchNoCheck reloads the list after deleting, without checking the inputs as
+                // search does.
                 base.searchNoCheck();
 
                 MessageUtil.showMessage("HMSVCOMN_12");
