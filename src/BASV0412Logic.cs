@@ -91,7 +91,7 @@ namespace torrelio{
 		/// </summary>
 		protected override void initCustom(){
 // 20151221 Add Start
-            BaseGrid gridControl = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+            BaseGrid gridControl = (BaseGrid)thisForm.getControl("grdList");
 
             //一般見積のみ表示でグループを表示しない
             bool ukOnly = "1".Equals(CodeUtil.getName("99", "uk-only"));
@@ -183,7 +183,7 @@ namespace torrelio{
                     }
                 } else {
                     // ラベル位置調整
-                    if (!listWidthSet) ((BaseLabel)((BaseForm)thisForm).getControl("baseLabel6")).Left += 485;
+                    if (!listWidthSet) ((BaseLabel)thisForm.getControl("baseLabel6")).Left += 485;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace torrelio{
             if (hsk3Flg) {
                 //品名の列幅設定
                 if (!listWidthSet) gridControl.Columns["hin_nm"].Width -= 70;
-                ((BaseForm)thisForm).getControl("hin_nm").Width = 285;
+                thisForm.getControl("hin_nm").Width = 285;
 
                 //詳細表示の補足３のタイトルを設定
                 SystemUtil.setFieldTitle(this, "hosoku3_label", "uri-hsk3");
@@ -260,11 +260,11 @@ namespace torrelio{
             if ("1".Equals(CodeUtil.getName("99", "uri-mitsu"))) {
                 // The detail form is opened in quote mode, and the key then includes
                 // mitsumori_mode to match.
-                BaseForm thisForm = (BaseForm)global::AssemblyUtil.createInstance("BASV0210");
+                BaseForm viewForm = (BaseForm)global::AssemblyUtil.createInstance("BASV0210");
                 System.Collections.Hashtable initValues = new System.Collections.Hashtable();
                 initValues.Add("mitsumori_mode", "1");
-                ((BaseEntryForm)thisForm).initValues = initValues;
-                return thisForm;
+                ((BaseEntryForm)viewForm).initValues = initValues;
+                return viewForm;
             } else {
                 return (BaseForm)global::AssemblyUtil.createInstance("BASV0210", "BASV0212"); 
             }
@@ -331,7 +331,7 @@ namespace torrelio{
                 , "gentanka"} 
                 , false, false);
 
-            BaseGrid gridControl = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+            BaseGrid gridControl = (BaseGrid)thisForm.getControl("grdList");
             // Saved column sizes are loaded before the relative width changes below, so those
             // changes apply on top of the stored widths; they are made on the first call only, so
             // each later load keeps the width.
@@ -339,8 +339,8 @@ namespace torrelio{
 
             // 見積単位表示の場合
             if (denViewFlg) {
-                ((SplitContainer)((BaseForm)thisForm).getControl("splitContainer1")).SplitterDistance = 130;
-                ((SplitContainer)((BaseForm)thisForm).getControl("splitContainer2")).SplitterDistance = 460;
+                ((SplitContainer)thisForm.getControl("splitContainer1")).SplitterDistance = 130;
+                ((SplitContainer)thisForm.getControl("splitContainer2")).SplitterDistance = 460;
 
                 setGroupVisible("tanka", false);
                 setGroupVisible("suryo", false);
@@ -433,11 +433,11 @@ namespace torrelio{
                 // 単価・数量詳細を表示するかどうか
                 if ("1".Equals(CodeUtil.getName("99", "tank-v0412"))){
                     setGroupVisible("tanka", true);
-                    ((SplitContainer)((BaseForm)thisForm).getControl("splitContainer1")).SplitterDistance = 150;
+                    ((SplitContainer)thisForm.getControl("splitContainer1")).SplitterDistance = 150;
                 }
                 if ("1".Equals(CodeUtil.getName("99", "sury-v0412"))){
                     setGroupVisible("suryo", true);
-                    ((SplitContainer)((BaseForm)thisForm).getControl("splitContainer1")).SplitterDistance = 150;
+                    ((SplitContainer)thisForm.getControl("splitContainer1")).SplitterDistance = 150;
                 }
 
                 // 得意先発注№表示するかどうか
@@ -493,9 +493,9 @@ namespace torrelio{
             // same view widens or narrows tok_nm again.
             bool denChecked = ((BASV0412)thisForm).rdo_den.Checked;
             if (denChecked) {
-                ((BaseGrid)((BaseForm)thisForm).getControl("grdList")).Columns["tok_nm"].Width += 115;
+                ((BaseGrid)thisForm.getControl("grdList")).Columns["tok_nm"].Width += 115;
             } else {
-                ((BaseGrid)((BaseForm)thisForm).getControl("grdList")).Columns["tok_nm"].Width -= 115;
+                ((BaseGrid)thisForm.getControl("grdList")).Columns["tok_nm"].Width -= 115;
             }
             setFieldVisible("groupBox2", denChecked);
 
@@ -551,7 +551,7 @@ namespace torrelio{
             }
             viewForm.initValues = initValues;
 
-            showModal((BaseForm)viewForm);
+            showModal(viewForm);
             // The list is reloaded after the modal closes so that changed states show up.
             reloadList();
         }
@@ -692,7 +692,7 @@ namespace torrelio{
         /// 出力処理
         /// </summary>
         public void export() {
-            ExportUtil.outputExcel((BaseGrid)((BaseForm)thisForm).getControl("grdList"));
+            ExportUtil.outputExcel((BaseGrid)thisForm.getControl("grdList"));
         }
 
         /// <summary>
@@ -725,8 +725,6 @@ namespace torrelio{
         /// </summary>
         /// <returns>出力成功:true,出力失敗:false</returns>
         private bool doExport(string outputFilename) {
-
-            Hashtable targetInfo = new Hashtable();
 
             bool exportFlg = false;
             ClosedXML.Excel.XLWorkbook book = null;
@@ -769,17 +767,17 @@ namespace torrelio{
 
                 rowIndex++;
                 //データ部分
-                foreach (Hashtable roPosition in dt) {
-                    setCellString(oSheet, rowIndex, 1, DbUtil.getDbStringNoTrim(roPosition["mitsumori_no"]));
-                    setCellString(oSheet, rowIndex, 2, DbUtil.getDbStringNoTrim(roPosition["syori_ymd"]));
-                    setCellString(oSheet, rowIndex, 3, DbUtil.getDbStringNoTrim(roPosition["title1"]));
-                    setCellString(oSheet, rowIndex, 4, DbUtil.getDbStringNoTrim(roPosition["tan_nm"]));
-                    setCellString(oSheet, rowIndex, 5, DbUtil.getDbStringNoTrim(roPosition["sekkei_tan_nm"]));
-                    setCellString(oSheet, rowIndex, 6, DbUtil.getDbStringNoTrim(roPosition["tok_nm"]));
+                foreach (Hashtable row in dt) {
+                    setCellString(oSheet, rowIndex, 1, DbUtil.getDbStringNoTrim(row["mitsumori_no"]));
+                    setCellString(oSheet, rowIndex, 2, DbUtil.getDbStringNoTrim(row["syori_ymd"]));
+                    setCellString(oSheet, rowIndex, 3, DbUtil.getDbStringNoTrim(row["title1"]));
+                    setCellString(oSheet, rowIndex, 4, DbUtil.getDbStringNoTrim(row["tan_nm"]));
+                    setCellString(oSheet, rowIndex, 5, DbUtil.getDbStringNoTrim(row["sekkei_tan_nm"]));
+                    setCellString(oSheet, rowIndex, 6, DbUtil.getDbStringNoTrim(row["tok_nm"]));
                     // The amount is written as a string without text format, so ClosedXML decides
                     // how it is stored.
-                    setCellValue(oSheet, rowIndex, 7, DbUtil.getDbStringNoTrim(roPosition["zeikomi_gaku"]));
-                    setCellString(oSheet, rowIndex, 8, DbUtil.getDbStringNoTrim(roPosition["nonyu_nm"]));
+                    setCellValue(oSheet, rowIndex, 7, DbUtil.getDbStringNoTrim(row["zeikomi_gaku"]));
+                    setCellString(oSheet, rowIndex, 8, DbUtil.getDbStringNoTrim(row["nonyu_nm"]));
 
                     rowIndex++;
                 }
@@ -854,10 +852,10 @@ namespace torrelio{
             // 得意先画面に遷移
             Hashtable initValues = new Hashtable();
             initValues.Add("tok_cd", tok_cd);
-            BaseEntryForm ViewForm =
+            BaseEntryForm viewForm =
                 (BaseEntryForm)global::AssemblyUtil.createInstance("BASV1020");
-            ViewForm.initValues = initValues;
-            showModal((BaseForm)ViewForm);
+            viewForm.initValues = initValues;
+            showModal(viewForm);
         }
 
         //2015.12.17直接検索無しのパラメータ対応
