@@ -446,11 +446,8 @@ namespace torrelio
 
             string[] colIds = (string[])oList.getShowFields().ToArray(typeof(string));
 
-            // lineCol2 is read but never used. The calls below pass gray and pink into the
-            // parameters named lineCol2 and lineCol4.
-            Color lineCol2 = GlobalInf.getSystemColor("cyan");
-            Color lineCol4 = GlobalInf.getSystemColor("gray");
-            Color lineCol6 = GlobalInf.getSystemColor("pink");
+            Color gray = GlobalInf.getSystemColor("gray");
+            Color pink = GlobalInf.getSystemColor("pink");
 
             bool syuko1Mode = "1".Equals(getFieldString("rdo_syuko1"));
             bool syuko2Mode = "1".Equals(getFieldString("rdo_syuko2"));
@@ -469,7 +466,7 @@ namespace torrelio
                 }
                 // clearFlg is false here, so rows that do not match keep their current color.
                 // After a fresh search that is the grid default.
-                settingListOne(oList, rowInfo, colIds, syuko1Mode, syuko2Mode, lineCol4, lineCol6, false);
+                settingListOne(oList, rowInfo, colIds, syuko1Mode, syuko2Mode, gray, pink, false);
             }
         }
 
@@ -479,10 +476,10 @@ namespace torrelio
         /// <param name="oList">対象リスト</param>
         /// <param name="rowInfo">対象行</param>
         /// <param name="colIds">対象列</param>
-        /// <param name="lineCol2">色１</param>
-        /// <param name="lineCol4">色２</param>
+        /// <param name="sumiColor">色１（済）</param>
+        /// <param name="miColor">色２（未）</param>
         /// <param name="clearFlg">背景クリア有無</param>
-        private void settingListOne(BaseGrid oList, DataGridViewRow rowInfo, string[] colIds, bool syuko1Mode, bool syuko2Mode, Color lineCol2, Color lineCol4, bool clearFlg)
+        private void settingListOne(BaseGrid oList, DataGridViewRow rowInfo, string[] colIds, bool syuko1Mode, bool syuko2Mode, Color sumiColor, Color miColor, bool clearFlg)
         {
             // The tested column depends on the mode: zaiko_flg in shipping-instruction mode,
             // syuko_flg in stock-issue mode, and a non-empty print_time otherwise.
@@ -497,12 +494,12 @@ namespace torrelio
                     foreach (String col in colIds)
                     {
                         // 確保済み
-                        oList.setBackColor(rowInfo, col, lineCol2);
+                        oList.setBackColor(rowInfo, col, sumiColor);
                     }
                     colorSetFlg = true;
                 }
                 // 出荷指示列の背景色設定
-                setBackColorButton(oList, rowInfo, "zaiko_flg", "zaiko_btn", lineCol2, lineCol4);
+                setBackColorButton(oList, rowInfo, "zaiko_flg", "zaiko_btn", sumiColor, miColor);
 
                 // 出庫
             }
@@ -514,12 +511,12 @@ namespace torrelio
                     foreach (String col in colIds)
                     {
                         // 出荷済み
-                        oList.setBackColor(rowInfo, col, lineCol2);
+                        oList.setBackColor(rowInfo, col, sumiColor);
                     }
                     colorSetFlg = true;
                 }
                 // 出庫処理列の背景色設定
-                setBackColorButton(oList, rowInfo, "syuko_flg", "syuko_btn", lineCol2, lineCol4);
+                setBackColorButton(oList, rowInfo, "syuko_flg", "syuko_btn", sumiColor, miColor);
                 // 印刷済マーク
             }
             else
@@ -530,7 +527,7 @@ namespace torrelio
                     foreach (String col in colIds)
                     {
                         // 印刷済
-                        oList.setBackColor(rowInfo, col, lineCol2);
+                        oList.setBackColor(rowInfo, col, sumiColor);
                     }
                     colorSetFlg = true;
                 }
@@ -674,8 +671,8 @@ namespace torrelio
             BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
             string[] colIds = (string[])oList.getShowFields().ToArray(typeof(string));
 
-            Color lineCol4 = GlobalInf.getSystemColor("gray");
-            Color lineCol6 = GlobalInf.getSystemColor("pink");
+            Color gray = GlobalInf.getSystemColor("gray");
+            Color pink = GlobalInf.getSystemColor("pink");
 
             bool syuko1Mode = "1".Equals(getFieldString("rdo_syuko1"));
             bool syuko2Mode = "1".Equals(getFieldString("rdo_syuko2"));
@@ -692,7 +689,7 @@ namespace torrelio
             rowInfo.Cells["syuko_flg"].Value = getSessionString("syuko_flg");
             rowInfo.Cells["zaiko_flg"].Value = getSessionString("zaiko_flg");
 
-            settingListOne(oList, rowInfo, colIds, syuko1Mode, syuko2Mode, lineCol4, lineCol6, true);
+            settingListOne(oList, rowInfo, colIds, syuko1Mode, syuko2Mode, gray, pink, true);
         }
 
         /// <summary>
