@@ -96,7 +96,7 @@ namespace torrelio {
         /// 初期化処理
         /// </summary>
         protected override void initCustom() {
-            bool okOnly = "1".Equals(CodeUtil.getName("99", "uk-only"));
+            bool ukOnly = "1".Equals(CodeUtil.getName("99", "uk-only"));
             juhaSync = "1".Equals(CodeUtil.getName("99", "juha-sync"));
             bool ttanvis = "1".Equals(CodeUtil.getName("99", "ttan-v0410"));
             bool npayvis = "1".Equals(CodeUtil.getName("99", "npay-v0410"));
@@ -110,8 +110,8 @@ namespace torrelio {
             bool eigvis = "1".Equals(CodeUtil.getName("99", "uri-eig"));
             bool denvis = "1".Equals(CodeUtil.getName("99", "uri-denkbn"));
 
-            bool inkomiflg = "1".Equals(CodeUtil.getName("99", "viym-v0410"));
-            bool injucynovis = "1".Equals(CodeUtil.getName("99", "tkcd-v0410"));
+            bool viymvis = "1".Equals(CodeUtil.getName("99", "viym-v0410"));
+            bool tkcdvis = "1".Equals(CodeUtil.getName("99", "tkcd-v0410"));
 
             // tok_nm acts as the slack column in this method. Each optional column that is shown
             // takes its width from tok_nm, and each one that is hidden gives width back, so the
@@ -126,8 +126,8 @@ namespace torrelio {
             for (int i = 0; i < startWidths.Length; i++) grd.Columns[i].Width = startWidths[i];
 
             //分割タイトル表示設定
-            setGroupVisible("tsudo", !okOnly);
-            setFieldVisible("nk_cond_panel", !okOnly);
+            setGroupVisible("tsudo", !ukOnly);
+            setFieldVisible("nk_cond_panel", !ukOnly);
 
             setGroupVisible("uri_csv", "1".Equals(CodeUtil.getName("99", "uri_csv")));
             setFieldVisible("button1", "1".Equals(CodeUtil.getName("99", "uri_csv")));
@@ -446,7 +446,7 @@ namespace torrelio {
             ((SplitContainer)getControl("splitContainer1")).SplitterDistance = 130;
 
             //得意先コード表示
-            if (injucynovis) {
+            if (tkcdvis) {
                 grd.Columns["tok_nm"].Width -= 50;
             } else {
                 setListColVisible("grdList", new string[] { "tok_cd" }, false, false);
@@ -454,7 +454,7 @@ namespace torrelio {
 
             //入力日を売上日と並べて表示
             setGroupVisible("input_ymd", "1".Equals(CodeUtil.getName("99", "iymd-v0410")));
-            if (inkomiflg) {
+            if (viymvis) {
                 grd.Columns["prc_sts_nm"].Width -= 45;
                 grd.Columns["biko1"].Width -= 45;
 
@@ -602,14 +602,14 @@ namespace torrelio {
             string keyFieldId = getKeyFieldId();
             // Only the selected row is invoiced. If nothing is selected, the method returns
             // without updating anything.
-            string gid = getListFieldSelectedValue("grdList", new string[] { keyFieldId });
+            string keyValue = getListFieldSelectedValue("grdList", new string[] { keyFieldId });
 
-            if (string.IsNullOrEmpty(gid)) {
+            if (string.IsNullOrEmpty(keyValue)) {
                 return;
             }
 
             //請求書発行の更新処理
-            setSessionLocalString("w_upd_key_value", gid);
+            setSessionLocalString("w_upd_key_value", keyValue);
             updateScriptCommit("doSeikyu");
 
             reloadList();
@@ -622,8 +622,8 @@ namespace torrelio {
         /// </summary>
         public void doNyukin() {
             string keyFieldId = getKeyFieldId();
-            string gid = getListFieldSelectedValue("grdList", new string[] { keyFieldId });
-            if (string.IsNullOrEmpty(gid)) {
+            string keyValue = getListFieldSelectedValue("grdList", new string[] { keyFieldId });
+            if (string.IsNullOrEmpty(keyValue)) {
                 return;
             }
 
@@ -634,7 +634,7 @@ namespace torrelio {
             // When sp-v0410-3 is set, the lookup is skipped, so the payment screen always opens
             // for a new entry keyed by the sales number.
             if (!"1".Equals(CodeUtil.getName("99", "sp-v0410-3"))) {
-                setSessionLocalString("w_upd_key_value", gid);
+                setSessionLocalString("w_upd_key_value", keyValue);
                 selectScript("getNyukin");
             }
 
@@ -661,7 +661,7 @@ namespace torrelio {
 
             //入金Noがあれば入金画面からコールされたのでそちらを渡す
             if (string.IsNullOrEmpty(getSessionString("w_nyukin_no"))) {
-                initVal.Add("uri_no", gid);
+                initVal.Add("uri_no", keyValue);
             } else {
                 initVal.Add("nyukin_no", getSessionString("w_nyukin_no"));
             }
